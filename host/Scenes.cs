@@ -1,0 +1,122 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Host
+{
+    // The build settings and what each scene holds: which scripts sit on which objects, and only the values
+    // the scripts need. The inspector fills the rest (Inspector.cs).
+    public static partial class Scenes
+    {
+        public static readonly string[] Build = { "intro", "Menu", "Bolum", "Zindan", "story", "MultiGiris", "Menu_Tut_1", "BossArena", "Multi" };
+
+        static readonly List<GameObject> prefabs = new List<GameObject>();
+
+        static readonly Dictionary<string, Action> scenes = new Dictionary<string, Action>
+        {
+            ["intro"] = Intro,
+            ["Menu"] = Menu,
+            ["Menu_Tut_1"] = MenuTut,
+        };
+
+        internal static void Register()
+        {
+            EngineLoop.buildScenes = Build;
+            EngineLoop.buildScene = BuildScene;
+            Resources.assets["myskin"] = new GUISkin { name = "myskin" };
+        }
+
+        static void BuildScene(string name)
+        {
+            prefabs.Clear();
+            if (scenes.TryGetValue(name, out var build)) build();
+            else Script(name);
+            Inspector.Fill(EngineLoop.sceneObjects.Where(g => g.transform.parent == null).ToList());
+            foreach (var p in prefabs.ToArray()) Inspector.Fill(new[] { p });
+        }
+
+        // `load SCRIPT`: that script on one object, a main camera and a Player-tagged target.
+        static void Script(string name)
+        {
+            var type = typeof(MenuManager).Assembly.GetType(name) ?? typeof(bl_MiniMap).Assembly.GetType(name);
+            if (type == null) { Debug.LogError("no scene or script named " + name); return; }
+            Camera();
+            Obj("Player").tag = "Player";
+            Obj(name, type);
+        }
+
+        internal static GameObject Obj(string name, params Type[] components)
+        {
+            var g = new GameObject(name);
+            foreach (var t in components) g.AddComponent(t);
+            return g;
+        }
+
+        internal static GameObject Child(GameObject parent, string name, params Type[] components)
+        {
+            var g = new GameObject(name, parent.inScene);
+            g.transform.SetParent(parent.transform, false);
+            foreach (var t in components) g.AddComponent(t);
+            return g;
+        }
+
+        // A template the host keeps outside the scene: it gets no messages until copied.
+        internal static GameObject Prefab(string name, params Type[] components)
+        {
+            var g = new GameObject(name, false);
+            foreach (var t in components) g.AddComponent(t);
+            prefabs.Add(g);
+            return g;
+        }
+
+        internal static GameObject Camera()
+        {
+            var c = Obj("Main Camera", typeof(Camera));
+            c.tag = "MainCamera";
+            c.transform.position = new Vector3(0, 0, -10);
+            return c;
+        }
+
+        static void Intro()
+        {
+            Camera();
+            Obj("prefSet", typeof(prefSet));
+            Obj("invoko", typeof(invoko));
+        }
+
+        static void Menu()
+        {
+            Camera();
+            var menu = Obj("MenuManager", typeof(MenuManager), typeof(DilManager), typeof(AudioSource)).GetComponent<MenuManager>();
+            menu.Leveller = new GameObject[101];
+            for (int i = 0; i < menu.Leveller.Length; i++)
+            {
+                menu.Leveller[i] = Child(menu.gameObject, "Leveller[" + i + "]", typeof(Image), typeof(Button));
+                Child(menu.Leveller[i], "Text", typeof(Text)).GetComponent<Text>().text = i.ToString();
+            }
+            Obj("loading", typeof(loading));
+            Obj("Textler", typeof(Textler));
+            Obj("dil_image", typeof(dil_image));
+            Obj("WindowManager", typeof(WindowManager), typeof(AudioSource));
+            Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource));
+            Obj("IAPManager", typeof(IAPManager));
+            Obj("swordManager", typeof(swordManager), typeof(AudioSource));
+            Obj("effectUpgrade", typeof(effectUpgrade));
+            Obj("developer", typeof(developer));
+            Obj("gecicideveloper", typeof(gecicideveloper));
+            Obj("pvparena", typeof(pvparena));
+        }
+
+        static void MenuTut()
+        {
+            Menu();
+            var tut = Obj("tutorial", typeof(tutorial)).GetComponent<tutorial>();
+            tut.objeler = new GameObject[8];
+            for (int i = 0; i < tut.objeler.Length; i++)
+                tut.objeler[i] = Child(Child(tut.gameObject, "yer" + i), "objeler[" + i + "]");
+            tut.balon = Child(tut.gameObject, "balon", typeof(RectTransform));
+        }
+    }
+}

@@ -1,0 +1,29 @@
+using Host;
+using UnityEngine;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+// Starts the game as a player would: fresh and seeded; the intro's first frame seeds the defaults, then the
+// given saved values are set and the scene loads.
+static class Play
+{
+    public static void Seeded(string scene, params (string key, object value)[] prefs)
+    {
+        Game.Start(seed: 1);
+        Game.Frame();
+        foreach (var (key, value) in prefs)
+        {
+            if (value is int i) PlayerPrefs.SetInt(key, i);
+            else if (value is float f) PlayerPrefs.SetFloat(key, f);
+            else PlayerPrefs.SetString(key, (string)value);
+        }
+        Game.Load(scene);
+        Game.Frame();
+    }
+
+    public static int Int(string key) => PlayerPrefs.GetInt(key);
+    public static float Float(string key) => PlayerPrefs.GetFloat(key);
+    public static string Text(string path) => Game.Text(path);
+    public static bool Active(string path) => Game.Active(path);
+}
