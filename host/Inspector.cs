@@ -14,7 +14,7 @@ namespace Host
     static class Inspector
     {
         static bool Serialized(FieldInfo f) =>
-            !f.IsStatic && !f.IsInitOnly && !f.IsNotSerialized && f.GetCustomAttribute<HideInInspector>() == null &&
+            !f.IsStatic && !f.IsInitOnly && f.GetCustomAttribute<NonSerializedAttribute>() == null && f.GetCustomAttribute<HideInInspector>() == null &&
             (f.IsPublic || f.GetCustomAttribute<SerializeField>() != null);
 
         static IEnumerable<FieldInfo> Fields(Type t)
