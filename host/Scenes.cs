@@ -99,7 +99,9 @@ namespace Host
             Obj("loading", typeof(loading));
             Obj("Textler", typeof(Textler));
             Obj("dil_image", typeof(dil_image));
-            Obj("WindowManager", typeof(WindowManager), typeof(AudioSource));
+            var window = Obj("WindowManager", typeof(WindowManager), typeof(AudioSource)).GetComponent<WindowManager>();
+            window.aktif = Color.white;
+            window.pasif = new Color(0.5f, 0.5f, 0.5f);
             Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource));
             Obj("IAPManager", typeof(IAPManager));
             Obj("swordManager", typeof(swordManager), typeof(AudioSource));

@@ -252,8 +252,8 @@ public class Textler : MonoBehaviour
         dilmenusuok.text = "" + dil.tamam;
 
         kat.text = "" + dil.kat;
-        unlock.text = "" + dil.ejderha;
-        dragon.text = "" + dil.unlock;
+        unlock.text = "" + dil.unlock;
+        dragon.text = "" + dil.ejderha;
         sinirliteklif.text = "" + dil.sinirliteklif;
 
         like.text = "" + dil.like;

@@ -71,7 +71,7 @@ public class developer : MonoBehaviour {
 	public void textButton () {
 		// The settings button appears on the 22nd tap: 21 taps raise the count from 0 to 21, then
 		// the next one reveals it.
-		if(basmasayisi >= 20)
+		if(basmasayisi >= 21)
 		{
 			ayarbuton.SetActive(true);
 			basmasayisi = 0;
