@@ -105,7 +105,7 @@ namespace Host
             Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource));
             Obj("IAPManager", typeof(IAPManager));
             Obj("swordManager", typeof(swordManager), typeof(AudioSource));
-            Obj("effectUpgrade", typeof(effectUpgrade));
+            Obj("effectUpgrade", typeof(effectUpgrade), typeof(AudioSource));
             Obj("developer", typeof(developer));
             Obj("gecicideveloper", typeof(gecicideveloper));
             Obj("pvparena", typeof(pvparena));
