@@ -109,6 +109,12 @@ namespace Host
             Obj("developer", typeof(developer));
             Obj("gecicideveloper", typeof(gecicideveloper));
             Obj("pvparena", typeof(pvparena));
+            var daily = Obj("DailyRewards", typeof(LanleRex.DailyRewards)).GetComponent<LanleRex.DailyRewards>();
+            foreach (var (unit, amount) in new[] { ("coins", 300), ("crystals", 2), ("coins", 800), ("crystals", 3), ("coins", 1500), ("crystals", 6), ("coins", 5000), ("crystals", 10) })
+                daily.rewards.Add(new LanleRex.Reward { unit = unit, reward = amount });
+            Obj("TimedRewards", typeof(LanleRex.TimedRewards)).GetComponent<LanleRex.TimedRewards>().rewards.Add(new LanleRex.Reward { unit = "coins", reward = 100 });
+            Obj("IntegrationDailyRewards", typeof(IntegrationDailyRewards));
+            Obj("IntegrationTimedRewards", typeof(IntegrationTimedRewards));
         }
 
         static void MenuTut()
