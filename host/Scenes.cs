@@ -19,6 +19,7 @@ namespace Host
             ["intro"] = Intro,
             ["Menu"] = Menu,
             ["Menu_Tut_1"] = MenuTut,
+            ["story"] = Story,
         };
 
         internal static void Register()
@@ -84,6 +85,12 @@ namespace Host
             Camera();
             Obj("prefSet", typeof(prefSet));
             Obj("invoko", typeof(invoko));
+        }
+
+        static void Story()
+        {
+            Camera();
+            Obj("prefSet", typeof(prefSet));
         }
 
         static void Menu()
