@@ -105,8 +105,8 @@ int aktifDeger;
 				balon.GetComponent<RectTransform>().position = orta.position;
 				balontext.text=""+dil.oyunabaslayabilirsin;	
 				Time.timeScale=1;
-				// Writes "tut", not the "tutorial" key that Start checks.
-				PlayerPrefs.SetInt("tut",1);
+				// Writes the "tutorial" key that Start checks, so the walkthrough runs once.
+				PlayerPrefs.SetInt("tutorial",1);
 			}
 	
 			// Steps past the end of objeler close the screen and resume time; bubble steps beyond
