@@ -111,7 +111,8 @@ namespace Host
                 return string.Join("\n", PlayerPrefs.values.OrderBy(p => p.Key, StringComparer.Ordinal).Select(p => p.Key + " = " + Format(p.Value)));
             if (value != null)
             {
-                if (int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PlayerPrefs.SetInt(key, i);
+                bool isFloat = PlayerPrefs.values.TryGetValue(key, out var old) && old is float;
+                if (!isFloat && int.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out int i)) PlayerPrefs.SetInt(key, i);
                 else if (float.TryParse(value, NumberStyles.Float, CultureInfo.InvariantCulture, out float f)) PlayerPrefs.SetFloat(key, f);
                 else PlayerPrefs.SetString(key, value);
             }

@@ -20,6 +20,8 @@ namespace Host
             ["Menu"] = Menu,
             ["Menu_Tut_1"] = MenuTut,
             ["story"] = Story,
+            ["Bolum"] = Level,
+            ["BossArena"] = Level,
         };
 
         internal static void Register()
@@ -27,6 +29,7 @@ namespace Host
             EngineLoop.buildScenes = Build;
             EngineLoop.buildScene = BuildScene;
             Resources.assets["myskin"] = new GUISkin { name = "myskin" };
+            Layers();
         }
 
         static void BuildScene(string name)

@@ -123,14 +123,11 @@ public class EnemyControl : MonoBehaviour
         player = GameObject.FindWithTag("Player");
         anim = GetComponent<Animator>();
         rb = GetComponent<Rigidbody2D>();
+        SpR = GetComponent<SpriteRenderer>();
         ilerlet = false;
         canli = true;
         takipKontrol();
         ilerlemePos = new Vector3(transform.position.x, transform.position.y,transform.position.z);
-            // The slider maximum is set here, before the size multipliers below, so an ortaboy or
-            // buyukboy enemy starts with the bar past its maximum value.
-            canSlider.maxValue = can;
-    canSlider.value = can;
         // The attack range is randomised only after takipKontrol has already run once with the
         // inspector value.
         float yeni_saldiriMesafesi = Random.Range(saldiriMesafesi-1f, saldiriMesafesi+1f);
@@ -143,6 +140,9 @@ public class EnemyControl : MonoBehaviour
         {
             can = can * 1.5f;
         }
+        // The slider maximum is set after the size multipliers, so the bar starts full.
+        canSlider.maxValue = can;
+        canSlider.value = can;
 
 
 

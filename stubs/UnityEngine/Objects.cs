@@ -94,7 +94,8 @@ namespace UnityEngine
         public T GetComponent<T>() => (T)(object)GetComponent(typeof(T));
         public Component GetComponent(Type t) => components.FirstOrDefault(c => !c.destroyed && t.IsInstanceOfType(c));
         public T[] GetComponents<T>() => components.Where(c => !c.destroyed && c is T).Cast<T>().ToArray();
-        public T GetComponentInChildren<T>() => (T)(object)transform.FindInChildren(typeof(T));
+        public T GetComponentInChildren<T>() => (T)(object)transform.FindInChildren(typeof(T), false);
+        public T GetComponentInChildren<T>(bool includeInactive) => (T)(object)transform.FindInChildren(typeof(T), includeInactive);
         public T GetComponentInParent<T>()
         {
             for (Transform t = transform; t != null; t = t.parent)
@@ -155,6 +156,7 @@ namespace UnityEngine
         public Component GetComponent(Type t) => gameObject.GetComponent(t);
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
+        public T GetComponentInChildren<T>(bool includeInactive) => gameObject.GetComponentInChildren<T>(includeInactive);
         public T GetComponentInParent<T>() => gameObject.GetComponentInParent<T>();
         public bool CompareTag(string t) => gameObject.tag == t;
         public void SendMessage(string methodName) => gameObject.SendMessage(methodName);
@@ -244,15 +246,15 @@ namespace UnityEngine
 
         internal string Path() => parentT == null ? gameObject.name : parentT.Path() + "/" + gameObject.name;
 
-        internal Component FindInChildren(Type t)
+        internal Component FindInChildren(Type t, bool includeInactive)
         {
-            if (!gameObject.activeInHierarchy) return null;
+            if (!includeInactive && !gameObject.activeInHierarchy) return null;
             var c = gameObject.GetComponent(t);
             if (c != null) return c;
             foreach (var ch in children.ToArray())
             {
                 if (ch.destroyed) continue;
-                c = ch.FindInChildren(t);
+                c = ch.FindInChildren(t, includeInactive);
                 if (c != null) return c;
             }
             return null;

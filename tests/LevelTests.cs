@@ -1,0 +1,109 @@
+using System;
+using Host;
+using UnityEngine;
+using Xunit;
+
+public class LevelTests
+{
+    // Swings the sword hit-box, as the attack clip does, until the predicate holds.
+    static void Fight(Func<bool> done, float maxSeconds = 200f)
+    {
+        for (float t = 0; t < maxSeconds && !done(); t += 0.1f)
+        {
+            Game.Command("on Player/Sword");
+            Game.Wait(0.05f);
+            Game.Command("off Player/Sword");
+            Game.Wait(0.05f);
+        }
+    }
+
+    [Fact]
+    public void WonLevelUnlocksTheNextAndPaysExperienceAndGold()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
+        Fight(() => Play.Active("Player/wingameMenu"));
+        Assert.True(Play.Active("Player/wingameMenu"));
+        Assert.Equal(2, Play.Int("1"));
+        Assert.Equal(1, Play.Int("2"));
+        Assert.Equal(1600, Play.Int("para"));
+        Assert.Equal(3, Play.Int("olanExp"));
+        Assert.Equal(1, Play.Int("odul1"));
+        Assert.Equal("100", Play.Text("Player/kazanilanAltinText"));
+        Assert.Empty(Game.Errors);
+
+        Game.Click("Player", "levelYukle");
+        Game.Wait(0.2f);
+        Assert.Equal("Menu", Game.Scene);
+        Assert.True(Game.Get<UnityEngine.UI.Button>("MenuManager/Leveller[2]").enabled);
+        Assert.Same(Game.Get<MenuManager>("MenuManager").SariYildiz, Game.Get<UnityEngine.UI.Image>("MenuManager/Leveller[1]").sprite);
+    }
+
+    [Fact]
+    public void LostLevelLeavesProgressAsItWas()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1), ("defans", 1f));
+        Game.Wait(5f);
+        for (int i = 0; i < 300 && ShadowKontrol.oyunaktif; i++)
+        {
+            Game.Click("Enemy(Clone)", "coliderAc");
+            if (ShadowKontrol.oyunaktif) Game.Click("Enemy(Clone)", "coliderKapa");
+        }
+        Assert.False(Play.Active("Player/failgameMenu"));
+        Game.Wait(10f);
+        Assert.True(Play.Active("Player/failgameMenu"));
+        Assert.False(ShadowKontrol.oyunaktif);
+        Assert.Empty(GameObject.FindGameObjectsWithTag("Dusman"));
+        Assert.Equal(1, Play.Int("1"));
+        Assert.Equal(0, Play.Int("2"));
+        Assert.Equal(1500, Play.Int("para"));
+        Assert.Equal(0, Play.Int("olanExp"));
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void TenthLevelWinShowsTheChapterRewardAndLevelsUp()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 10), ("atak", 1000f), ("olanExp", 28), ("Oz_Gold", 1));
+        Fight(() => Play.Active("Player/wingameMenu"));
+        Assert.True(Play.Active("BolumSonu/bolumsonu"));
+        Assert.Equal("1000", Play.Text("BolumSonu/para"));
+        Assert.Equal(1500 + 200 + 1000, Play.Int("para"));
+        Assert.Equal(7, Play.Int("kristal"));
+        Assert.Equal(2, Play.Int("level"));
+        Assert.Equal(1, Play.Int("olanExp"));
+        Assert.Equal(60, Play.Int("gerekenExp"));
+        Assert.Equal(1, Play.Int("levelgecildi"));
+        Assert.Equal(0, Play.Int("Oz_Gold"));
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void DroppedPotionRaisesItsCounter()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
+        Assert.Equal("2", Play.Text("Player/CaniksirText"));
+        var drop = Game.Get<canavarYukle>("canavarYukle").yaratik[0].GetComponent<EnemyControl>().odul[0];
+        UnityEngine.Object.Instantiate(drop, Game.Find("Player").transform.position + new Vector3(0, 3, 0), Quaternion.identity);
+        Game.Wait(2.1f);
+        Assert.Equal("3", Play.Text("Player/CaniksirText"));
+        Fight(() => Play.Active("Player/wingameMenu"));
+        Assert.Equal(3, Play.Int("caniksir"));
+    }
+
+    [Fact]
+    public void DragonShootsBallsAtEnemies()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1), ("dragon", 1));
+        Assert.True(Play.Active("Dragon"));
+        Game.Wait(4f);
+        var ball = Game.Find("DragonBall(Clone)");
+        Assert.NotNull(ball);
+        var enemy = GameObject.FindWithTag("Dusman").transform;
+        float before = Vector3.Distance(ball.transform.position, enemy.position);
+        Game.Wait(0.2f);
+        Assert.True(Vector3.Distance(ball.transform.position, enemy.position) < before);
+
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
+        Assert.False(Play.Active("Dragon"));
+    }
+}
