@@ -37,3 +37,41 @@ public class WalkthroughTests
         Assert.Equal("Menu", Game.Scene);
     }
 }
+
+public class LevelWalkthroughTests
+{
+    [Fact]
+    public void FirstLevelWalkthroughPausesStepsAndHintsFollowTheKeys()
+    {
+        Play.Seeded("Bolum", ("tutorial", 0), ("bolum", 1), ("atak", 1000f));
+        Assert.Equal(0f, UnityEngine.Time.timeScale);
+        Assert.Equal("Walking area", Play.Text("tut_kizil/balontext"));
+        for (int i = 0; i < 7; i++) Game.Click("tut_kizil", "degistir");
+        Assert.Equal(1, Play.Int("tutorial"));
+        Game.Click("tut_kizil", "degistir");
+        Assert.Equal(1f, UnityEngine.Time.timeScale);
+        Assert.False(Play.Active("tut_kizil/tutorialekran"));
+
+        Assert.True(Play.Active("tutorial_kizil/yurume"));
+        Game.Key(UnityEngine.KeyCode.V);
+        Game.Key(UnityEngine.KeyCode.Z);
+        Game.Wait(2.1f);
+        Assert.True(Play.Active("tutorial_kizil/vurma2"));
+        Assert.True(Play.Active("tutorial_kizil/vurma3"));
+        Assert.False(Play.Active("tutorial_kizil/final"));
+        for (float t = 0; t < 60 && ShadowKontrol.dusmanOlum < 6; t += 0.1f)
+        {
+            Game.Command("on Player/Sword");
+            Game.Wait(0.05f);
+            Game.Command("off Player/Sword");
+            Game.Wait(0.05f);
+        }
+        Assert.True(Play.Active("tutorial_kizil/final"));
+        Assert.Equal("100", Play.Text("tutorial_kizil/kazandigipara"));
+        Assert.Empty(Game.Errors);
+
+        Play.Seeded("Bolum", ("bolum", 1), ("tutorial", 1));
+        Assert.Null(Game.Find("tut_kizil"));
+        Assert.Equal(1f, UnityEngine.Time.timeScale);
+    }
+}
