@@ -96,6 +96,9 @@ namespace Host
                 if (slider != null) line += " slider=" + F(slider.value) + "/" + F(slider.maxValue);
                 var image = g.GetComponent<Image>();
                 if (image != null && image.fillAmount != 1f) line += " fill=" + F(image.fillAmount);
+                var anim = g.GetComponent<Animator>();
+                if (anim != null && anim.parameters.Count > 0)
+                    line += " animator{" + string.Join(", ", anim.parameters.OrderBy(p => p.Key).Select(p => p.Key + "=" + Format(p.Value))) + "}";
                 lines.Add(line);
                 foreach (Transform c in g.transform) Walk(c.gameObject);
             }

@@ -48,7 +48,9 @@ namespace Host
             if (type == null) { Debug.LogError("no scene or script named " + name); return; }
             Camera();
             Obj("Player").tag = "Player";
-            Obj(name, type);
+            var g = Obj(name, type);
+            g.transform.position = new Vector3(8, 0, 0);
+            if (setups.TryGetValue(name, out var setup)) setup(g);
         }
 
         internal static GameObject Obj(string name, params Type[] components)

@@ -106,4 +106,22 @@ public class LevelTests
         Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
         Assert.False(Play.Active("Dragon"));
     }
+
+    [Fact]
+    public void HealerAndOlderEnemyChaseAndTheHealerPulsesItsLight()
+    {
+        Game.Start(seed: 1);
+        Game.Load("Canver");
+        Game.Wait(1f);
+        Assert.False(Play.Active("Canver/lighteffect"));
+        Assert.True(Game.Find("Canver").transform.position.x < 8f);
+        bool pulsed = false;
+        for (int i = 0; i < 240 && !pulsed; i++) { Game.Frame(); pulsed = Play.Active("Canver/lighteffect"); }
+        Assert.True(pulsed);
+
+        Game.Load("EnemyControl2");
+        Game.Wait(1f);
+        Assert.True(Game.Find("EnemyControl2").transform.position.x < 8f);
+        Assert.Empty(Game.Errors);
+    }
 }
