@@ -22,6 +22,7 @@ namespace Host
             ["story"] = Story,
             ["Bolum"] = Level,
             ["BossArena"] = Level,
+            ["Zindan"] = Zindan,
         };
 
         internal static void Register()

@@ -316,7 +316,7 @@ public class ZindanKontrol : MonoBehaviour {
 		if (secilen == 3) {
 			Ex_guc.SetActive (true);
 
-			ShadowKontrolZindan.Instance.kilicX2 ();
+			ShadowKontrolZindan.Instance.gucX2 ();
 		}
 		if (secilen == 4) {
 			Ex_guciksir.SetActive (true);

@@ -1,0 +1,87 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+namespace Host
+{
+    // The dungeon (3): the hero, the card pick and the spider waves.
+    public static partial class Scenes
+    {
+        static GameObject ZindanTimed(string name, float seconds)
+        {
+            var p = Prefab(name, typeof(destroyZindan));
+            p.GetComponent<destroyZindan>().DestroyTime = seconds;
+            return p;
+        }
+
+        static GameObject Special(string name)
+        {
+            var p = ZindanTimed(name, 1);
+            p.AddComponent<trigerCandusZindan>();
+            Box(p, 30, 10, true, PlayerAttack);
+            return p;
+        }
+
+        static GameObject Spider(string name, GameObject[] hayalet, GameObject kan)
+        {
+            var p = Prefab(name, typeof(EnemyControlZindan), typeof(Animator), typeof(SpriteRenderer), typeof(Rigidbody2D));
+            p.tag = "Dusman";
+            Box(p, 1, 1, false, EnemyLayer);
+            var e = p.GetComponent<EnemyControlZindan>();
+            e.Speed = 4;
+            e.movex = -1;
+            e.saldiriMesafesi = 2;
+            e.PlayerBakmaSikligi = 0.5f;
+            e.hayalet = hayalet;
+            e.kanEffect = new[] { kan };
+            e.playerdetectOBJ = Child(p, "playerdetectOBJ", typeof(playerDetectZindan));
+            Box(e.playerdetectOBJ, 4, 2, true, EnemyAttack);
+            return p;
+        }
+
+        static void Zindan()
+        {
+            var player = Obj("Player", typeof(ShadowKontrolZindan), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
+            player.tag = "Player";
+            Box(player, 1, 2, false, PlayerLayer);
+            Child(player, "groundCheck").transform.localPosition = new Vector3(0, -1.5f, 0);
+            var sword = Child(player, "Sword", typeof(trigerCandusZindanPlayer));
+            Box(sword, 8, 3, true, PlayerAttack);
+            var hero = player.GetComponent<ShadowKontrolZindan>();
+            hero.Sword = sword;
+            hero.silahimg = new Sprite[16];
+            hero.HitClip = new AudioClip[1];
+            hero.playerhit = new AudioClip[1];
+            hero.effect_1 = Special("effect_1");
+            hero.effect_2 = Special("effect_2");
+            hero.effect_3 = Special("effect_3");
+            hero.effect_4 = Special("effect_4");
+            hero.ileriEffect = ZindanTimed("ileriEffect", 1);
+            hero.yukaridanEffect = ZindanTimed("yukaridanEffect", 1);
+            hero.yerdenFiskirma = ZindanTimed("yerdenFiskirma", 1);
+            hero.kucukyildiz = ZindanTimed("kucukyildiz", 1);
+            hero.kazanmaEffect = ZindanTimed("kazanmaEffect", 1);
+            hero.CaniksirEffect = ZindanTimed("CaniksirEffect", 1);
+            hero.GuciksirEffect = ZindanTimed("GuciksirEffect", 1);
+
+            Camera();
+            var ground = Obj("Ground");
+            ground.transform.position = new Vector3(0, -2, 0);
+            Box(ground, 400, 1, false, GroundLayer);
+            Obj("loading", typeof(loading));
+            Obj("DilManager", typeof(DilManager));
+            Obj("Textler3", typeof(Textler3));
+            Obj("ZindanBGses", typeof(ZindanBGses), typeof(AudioSource)).GetComponent<ZindanBGses>().SESler = new AudioClip[1];
+
+            var zindan = Obj("ZindanKontrol", typeof(ZindanKontrol)).GetComponent<ZindanKontrol>();
+            zindan.anakart = Child(zindan.gameObject, "anakart", typeof(Image));
+            zindan.pos = new[] { Child(zindan.gameObject, "pos0").transform, Child(zindan.gameObject, "pos1").transform };
+            zindan.pos[0].position = new Vector3(10, 0, 0);
+            zindan.pos[1].position = new Vector3(-10, 0, 0);
+            var toz = Prefab("Toz", typeof(extraToziksir));
+            var kan = ZindanTimed("kanEffect", 1);
+            zindan.Spider = Spider("Spider", new[] { toz }, kan);
+            zindan.SpiderBoss = Spider("SpiderBoss", new[] { toz }, kan);
+            zindan.SpiderBoss.GetComponent<EnemyControlZindan>().Boss = true;
+        }
+    }
+}

@@ -1,0 +1,98 @@
+using Host;
+using UnityEngine;
+using Xunit;
+
+public class ZindanTests
+{
+    // Picks a card and continues, as a player does at the start of a floor.
+    static void PickCard()
+    {
+        Game.Wait(1.1f);
+        Assert.True(Play.Active("ZindanKontrol/kartlar"));
+        Game.Click("ZindanKontrol", "kart1_BT");
+        Game.Wait(1.6f);
+        Game.Click("ZindanKontrol", "devamButon_BT");
+    }
+
+    static void Swing()
+    {
+        Game.Command("on Player/Sword");
+        Game.Wait(0.05f);
+        Game.Command("off Player/Sword");
+        Game.Wait(0.05f);
+    }
+
+    [Fact]
+    public void FloorWonAfterFortySixKillsRaisesTheFloorAndCrystals()
+    {
+        Play.Seeded("Zindan", ("tutorial", 1), ("atak", 1000f));
+        PickCard();
+        Game.Wait(3f);
+        Assert.NotNull(Game.Find("Spider(Clone)"));
+        for (int i = 0; i < 1200 && Play.Int("zindan") == 1; i++) Swing();
+        Assert.Equal(2, Play.Int("zindan"));
+        Assert.Equal(46, ShadowKontrolZindan.dusmanOlum);
+        Assert.Equal("2", Play.Text("Player/kat1"));
+        Game.Wait(6f);
+        Assert.True(Play.Active("ZindanKontrol/kartlar"));
+        Assert.Equal(0, ShadowKontrolZindan.dusmanOlum);
+
+        Game.Click("Player", "PauseButton");
+        Assert.Equal(0f, Time.timeScale);
+        Game.Click("Player", "PauseAnamenu_BT");
+        Assert.Equal(6, Play.Int("kristal"));
+        Game.Wait(1.3f);
+        Assert.Equal("Menu", Game.Scene);
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void DeathSavesDustAndCrystalsAndShowsTheFailTotals()
+    {
+        Play.Seeded("Menu", ("tutorial", 1), ("atak", 1000f), ("defans", 1f));
+        Game.Click("MenuManager", "Zindan_BT");
+        Assert.True(Play.Active("MenuManager/zindanGiris"));
+        Game.Click("MenuManager", "zindanGir_BT");
+        Game.Wait(0.2f);
+        Assert.Equal("Zindan", Game.Scene);
+        PickCard();
+        Game.Wait(5f);
+        for (int i = 0; i < 30 && ShadowKontrolZindan.dusmanOlum < 2; i++) Swing();
+        Game.Wait(2.1f);
+        int dust = int.Parse(Play.Text("Player/TozSayisiTextOyunici"));
+        Assert.True(dust >= 2);
+        for (int i = 0; i < 600 && Play.Active("Player/pausebutonobj") && Game.Find("Player").GetComponent<Animator>().GetBool("Die") == false; i++)
+        {
+            var spider = GameObject.FindWithTag("Dusman");
+            if (spider == null) { Game.Frame(); continue; }
+            spider.SendMessage("coliderAc");
+            Game.Frame();
+            if (spider) spider.SendMessage("coliderKapa");
+            Game.Frame();
+        }
+        Assert.True(Game.Find("Player").GetComponent<Animator>().GetBool("Die"));
+        Assert.Equal(50 + dust, Play.Int("toz"));
+        Assert.Equal(5, Play.Int("kristal"));
+        Game.Wait(10f);
+        Assert.True(Play.Active("Player/failgameMenu"));
+        Assert.Equal(dust.ToString(), Play.Text("Player/kazandigiTozSayisi"));
+        Assert.Equal("0", Play.Text("Player/kazandigiKristalSayisi"));
+        Game.Click("Player", "FailTamamButon");
+        Game.Wait(0.2f);
+        Assert.Equal("Menu", Game.Scene);
+    }
+
+    [Fact]
+    public void PowerCardMakesTheFirstSpecialCostFifteen()
+    {
+        Play.Seeded("Zindan", ("tutorial", 1));
+        Game.Wait(1.1f);
+        Game.Click("ZindanKontrol", "kart3_BT");
+        Game.Wait(1.6f);
+        Assert.True(Play.Active("ZindanKontrol/Ex_guc"));
+        Game.Click("ZindanKontrol", "devamButon_BT");
+        Game.Click("Player", "Effect_1_Buton");
+        Assert.Equal(0.85f, Game.Get<UnityEngine.UI.Image>("Player/GucImage").fillAmount, 3);
+        Assert.NotNull(Game.Find("effect_1(Clone)"));
+    }
+}
