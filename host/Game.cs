@@ -143,6 +143,7 @@ namespace Host
                 case "key": Key(ParseKey(w[1])); return "";
                 case "hold": Hold(ParseKey(w[1])); return "";
                 case "release": Release(ParseKey(w[1])); return "";
+                case "type": Get<InputField>(w[1]).text = string.Join(" ", w.Skip(2)); Frame(); return "";
                 case "axis": Input.axes[w[1]] = float.Parse(w[2], CultureInfo.InvariantCulture); return "";
                 case "wait": Wait(float.Parse(w[1], CultureInfo.InvariantCulture)); return "";
                 case "show": return Show(w.Length > 1 ? w[1] : null);

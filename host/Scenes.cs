@@ -23,6 +23,8 @@ namespace Host
             ["Bolum"] = Level,
             ["BossArena"] = Level,
             ["Zindan"] = Zindan,
+            ["MultiGiris"] = MultiGiris,
+            ["Multi"] = Multi,
         };
 
         internal static void Register()

@@ -1,0 +1,48 @@
+using UnityEngine;
+
+namespace Host
+{
+    // The arena: match-up (5) and the duel (8).
+    public static partial class Scenes
+    {
+        static void MultiGiris()
+        {
+            Camera();
+            Obj("DilManager", typeof(DilManager));
+            var giris = Obj("multigiris", typeof(multigiris), typeof(AudioSource)).GetComponent<multigiris>();
+            giris.kilic = new Sprite[16];
+        }
+
+        static void Multi()
+        {
+            var player = Obj("Player", typeof(ShadowKontrol_multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
+            player.tag = "Player";
+            Box(player, 1, 2, false, PlayerLayer);
+            var kontrol = player.GetComponent<ShadowKontrol_multi>();
+            kontrol.HitClip = new AudioClip[1];
+            kontrol.playerhit = new AudioClip[1];
+            Box(Child(player, "Sword", typeof(trigerCandusPlayerMulti)), 8, 3, true, PlayerAttack);
+
+            var rakip = Obj("Multi", typeof(Multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
+            rakip.transform.position = new Vector3(8, 0, 0);
+            Box(rakip, 1, 2, false, EnemyLayer);
+            var multi = rakip.GetComponent<Multi>();
+            multi.Speed = 3;
+            multi.movex = -1;
+            multi.saldiriMesafesi = 2;
+            multi.PlayerBakmaSikligi = 0.5f;
+            multi.saldiriZamanAraligi = 1;
+            multi.kiliclar = new Sprite[16];
+            multi.kanEffect = new[] { Timed("kanEffect", 1) };
+            foreach (var name in new[] { "yukarislash", "altaslash", "duzslash" })
+            {
+                var slash = Child(rakip, name, typeof(playerDetect_multi));
+                Box(slash, 4, 3, true, EnemyAttack);
+                typeof(Multi).GetField(name).SetValue(multi, slash);
+            }
+            Camera();
+            Obj("DilManager", typeof(DilManager));
+            Obj("textler4", typeof(textler4));
+        }
+    }
+}
