@@ -32,7 +32,6 @@ namespace UnityEngine.UI
     public class Slider : Selectable
     {
         float min, max = 1f, val;
-        public float minValue { get => min; set { min = value; val = Mathf.Clamp(val, min, max); } }
         public float maxValue { get => max; set { max = value; val = Mathf.Clamp(val, min, max); } }
         public float value { get => val; set => val = Mathf.Clamp(value, min, max); }
     }

@@ -38,12 +38,7 @@ namespace UnityEngine
     public class Material : Object { }
     public class Mesh : Object { }
 
-    public class Renderer : Component
-    {
-        public bool enabled = true;
-    }
-
-    public class SpriteRenderer : Renderer
+    public class SpriteRenderer : Component
     {
         public Sprite sprite;
         public Color color = Color.white;
@@ -53,7 +48,6 @@ namespace UnityEngine
     public class Light : Behaviour
     {
         public float intensity = 1f;
-        public float range = 10f;
     }
 
     public class ParticleSystem : Component

@@ -142,15 +142,11 @@ namespace UnityEngine
 
     public static class Mathf
     {
-        public const float PI = (float)Math.PI;
         public static float Abs(float f) => Math.Abs(f);
         public static float Sign(float f) => f >= 0f ? 1f : -1f;
         public static float Clamp(float v, float min, float max) => v < min ? min : v > max ? max : v;
         public static float Clamp01(float v) => Clamp(v, 0f, 1f);
         public static float Max(float a, float b) => a > b ? a : b;
-        public static float Min(float a, float b) => a < b ? a : b;
-        public static float Sin(float f) => (float)Math.Sin(f);
-        public static float Lerp(float a, float b, float t) => a + (b - a) * Clamp01(t);
 
         public static float SmoothDamp(float current, float target, ref float currentVelocity, float smoothTime)
         {
@@ -178,7 +174,6 @@ namespace UnityEngine
         public static void InitState(int seed) { rng = new System.Random(seed); }
         public static int Range(int min, int max) => min >= max ? min : rng.Next(min, max);
         public static float Range(float min, float max) => min + (float)rng.NextDouble() * (max - min);
-        public static float value => (float)rng.NextDouble();
         public static Vector2 insideUnitCircle
         {
             get

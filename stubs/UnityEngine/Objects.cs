@@ -106,8 +106,6 @@ namespace UnityEngine
             return default;
         }
 
-        public bool CompareTag(string t) => tag == t;
-
         public void SetActive(bool value)
         {
             if (active == value) return;
@@ -140,7 +138,6 @@ namespace UnityEngine
             return null;
         }
         public static GameObject FindWithTag(string tag) => EngineLoop.sceneObjects.FirstOrDefault(g => !g.destroyed && g.tag == tag && g.activeInHierarchy);
-        public static GameObject FindGameObjectWithTag(string tag) => FindWithTag(tag);
         public static GameObject[] FindGameObjectsWithTag(string tag) => EngineLoop.sceneObjects.Where(g => !g.destroyed && g.tag == tag && g.activeInHierarchy).ToArray();
     }
 
@@ -157,10 +154,6 @@ namespace UnityEngine
         public T[] GetComponents<T>() => gameObject.GetComponents<T>();
         public T GetComponentInChildren<T>() => gameObject.GetComponentInChildren<T>();
         public T GetComponentInChildren<T>(bool includeInactive) => gameObject.GetComponentInChildren<T>(includeInactive);
-        public T GetComponentInParent<T>() => gameObject.GetComponentInParent<T>();
-        public bool CompareTag(string t) => gameObject.tag == t;
-        public void SendMessage(string methodName) => gameObject.SendMessage(methodName);
-        public void SendMessage(string methodName, object value) => gameObject.SendMessage(methodName, value);
 
         // Called on a copy made by Instantiate, to give it state of its own.
         internal virtual void AfterClone() { }
@@ -181,7 +174,6 @@ namespace UnityEngine
         internal override void AfterClone() { children = new List<Transform>(children); }
 
         public Transform parent { get => parentT; set => SetParent(value); }
-        public Transform root => parentT == null ? this : parentT.root;
         public void SetParent(Transform p) => SetParent(p, true);
         public void SetParent(Transform p, bool worldPositionStays)
         {
@@ -201,7 +193,6 @@ namespace UnityEngine
         public Vector3 localPosition { get => localPos; set => localPos = value; }
         public Quaternion localRotation { get => localRot; set => localRot = value; }
         public Vector3 localScale { get => scale; set => scale = value; }
-        public Vector3 localEulerAngles { get => localRot.eulerAngles; set => localRot = Quaternion.Euler(value); }
         public Vector3 lossyScale => parentT == null ? scale : Vector3.Scale(parentT.lossyScale, scale);
         public Quaternion rotation
         {
@@ -214,8 +205,6 @@ namespace UnityEngine
             get => parentT == null ? localPos : parentT.TransformPoint(localPos);
             set => localPos = parentT == null ? value : parentT.InverseTransformPoint(value);
         }
-        public Vector3 right => rotation * Vector3.right;
-        public Vector3 up => rotation * Vector3.up;
         public Vector3 forward => rotation * Vector3.forward;
 
         public Vector3 TransformPoint(Vector3 p) => position + rotation * Vector3.Scale(lossyScale, p);
@@ -228,10 +217,7 @@ namespace UnityEngine
         public void Translate(float x, float y, float z) => Translate(new Vector3(x, y, z));
         public void Translate(Vector3 v) => position += rotation * v;
         public void Rotate(float x, float y, float z) => localRot = localRot * Quaternion.Euler(x, y, z);
-        public void Rotate(Vector3 e) => Rotate(e.x, e.y, e.z);
 
-        public int childCount => children.Count(c => !c.destroyed);
-        public Transform GetChild(int i) => children.Where(c => !c.destroyed).ElementAt(i);
         public Transform Find(string n)
         {
             Transform t = this;
@@ -261,16 +247,11 @@ namespace UnityEngine
         }
     }
 
-    public class RectTransform : Transform
-    {
-        public Vector2 anchoredPosition { get => localPos; set => localPos = value; }
-        public Vector2 sizeDelta;
-    }
+    public class RectTransform : Transform { }
 
     public class Behaviour : Component
     {
         internal bool isEnabled = true;
-        public bool isActiveAndEnabled => isEnabled && gameObject.activeInHierarchy;
         public bool enabled
         {
             get => isEnabled;
@@ -304,14 +285,6 @@ namespace UnityEngine
             EngineLoop.StepCoroutine(co);
             return co;
         }
-        public Coroutine StartCoroutine(string methodName)
-        {
-            var m = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            return StartCoroutine((IEnumerator)m.Invoke(this, null));
-        }
-        public void StopCoroutine(Coroutine co) { if (co != null) EngineLoop.coroutines.Remove(co); }
-        public void StopCoroutine(string methodName) => EngineLoop.coroutines.RemoveAll(c => c.owner == this && c.routine.GetType().Name.Contains("<" + methodName + ">"));
-        public void StopAllCoroutines() => EngineLoop.coroutines.RemoveAll(c => c.owner == this);
 
         public static void print(object message) => Debug.Log(message);
     }

@@ -12,7 +12,7 @@ namespace UnityEngine
     {
         public Vector2 velocity;
         public float gravityScale = 1f;
-        public float mass = 1f;
+        internal float mass = 1f;
         public void AddForce(Vector2 force) => AddForce(force, ForceMode2D.Force);
         public void AddForce(Vector2 force, ForceMode2D mode) =>
             velocity += mode == ForceMode2D.Impulse ? force / mass : force / mass * Time.deltaTime;
@@ -23,7 +23,7 @@ namespace UnityEngine
         public bool isTrigger;
         public Vector2 offset;
         internal virtual Vector2 Size => new Vector2(1, 1);
-        public Rigidbody2D attachedRigidbody => GetComponentInParent<Rigidbody2D>();
+        internal Rigidbody2D attachedRigidbody => gameObject.GetComponentInParent<Rigidbody2D>();
 
         internal (Vector2 min, Vector2 max) Box()
         {

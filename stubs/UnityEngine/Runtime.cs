@@ -47,7 +47,6 @@ namespace UnityEngine
 
         // Unity's default input settings.
         static KeyCode[] Button(string name) => name == "Jump" ? new[] { KeyCode.Space } : name == "Fire1" ? new[] { KeyCode.Mouse0 } : new KeyCode[0];
-        public static bool GetButton(string name) => Button(name).Any(GetKey);
         public static bool GetButtonDown(string name) => Button(name).Any(GetKeyDown);
 
         public static float GetAxis(string name)
@@ -75,7 +74,6 @@ namespace UnityEngine
         public static void SetInt(string key, int value) => values[key] = value;
         public static void SetFloat(string key, float value) => values[key] = value;
         public static void SetString(string key, string value) => values[key] = value;
-        public static bool HasKey(string key) => values.ContainsKey(key);
         public static void DeleteAll() => values.Clear();
 
         public static void Save()
@@ -120,7 +118,6 @@ namespace UnityEngine
         public static NetworkReachability internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
 
         public static int loadedLevel => EngineLoop.IndexOf(EngineLoop.loadedScene);
-        public static string loadedLevelName => EngineLoop.loadedScene;
 
         public static void LoadLevel(string name) => EngineLoop.RequestLoad(name);
         public static void LoadLevel(int index) => EngineLoop.RequestLoad(EngineLoop.buildScenes[index]);
@@ -136,7 +133,6 @@ namespace UnityEngine
     public static class Debug
     {
         public static void Log(object message) => Console.WriteLine(message);
-        public static void LogWarning(object message) => Console.WriteLine("Warning: " + message);
         public static void LogError(object message)
         {
             EngineLoop.errors.Add(message?.ToString());
