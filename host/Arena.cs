@@ -15,13 +15,9 @@ namespace Host
 
         static void Multi()
         {
-            var player = Obj("Player", typeof(ShadowKontrol_multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
-            player.tag = "Player";
-            Box(player, 1, 2, false, PlayerLayer);
-            var kontrol = player.GetComponent<ShadowKontrol_multi>();
+            var kontrol = Hero(typeof(ShadowKontrol_multi), typeof(trigerCandusPlayerMulti)).GetComponent<ShadowKontrol_multi>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];
-            Box(Child(player, "Sword", typeof(trigerCandusPlayerMulti)), 8, 3, true, PlayerAttack);
 
             var rakip = Obj("Multi", typeof(Multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
             rakip.transform.position = new Vector3(8, 0, 0);

@@ -31,6 +31,16 @@ namespace Host
             return c;
         }
 
+        // The Player-tagged hero with its controller, and the sword hit-box that the attack clip switches on.
+        static GameObject Hero(Type controller, Type sword)
+        {
+            var player = Obj("Player", controller, typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
+            player.tag = "Player";
+            Box(player, 1, 2, false, PlayerLayer);
+            Box(Child(player, "Sword", sword), 8, 3, true, PlayerAttack);
+            return player;
+        }
+
         static GameObject Timed(string name, float seconds)
         {
             var p = Prefab(name, typeof(destroy));
@@ -66,14 +76,10 @@ namespace Host
 
         static void Level()
         {
-            var player = Obj("Player", typeof(ShadowKontrol), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
-            player.tag = "Player";
-            Box(player, 1, 2, false, PlayerLayer);
+            var player = Hero(typeof(ShadowKontrol), typeof(trigerCandusPlayer));
             var kontrol = player.GetComponent<ShadowKontrol>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];
-            var sword = Child(player, "Sword", typeof(trigerCandusPlayer));
-            Box(sword, 8, 3, true, PlayerAttack);
             Camera().AddComponent<cameraTranform>().Target = player.transform;
             Obj("loading", typeof(loading));
             Obj("DilManager", typeof(DilManager));

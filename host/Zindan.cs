@@ -40,14 +40,10 @@ namespace Host
 
         static void Zindan()
         {
-            var player = Obj("Player", typeof(ShadowKontrolZindan), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
-            player.tag = "Player";
-            Box(player, 1, 2, false, PlayerLayer);
+            var player = Hero(typeof(ShadowKontrolZindan), typeof(trigerCandusZindanPlayer));
             Child(player, "groundCheck").transform.localPosition = new Vector3(0, -1.5f, 0);
-            var sword = Child(player, "Sword", typeof(trigerCandusZindanPlayer));
-            Box(sword, 8, 3, true, PlayerAttack);
             var hero = player.GetComponent<ShadowKontrolZindan>();
-            hero.Sword = sword;
+            hero.Sword = player.transform.Find("Sword").gameObject;
             hero.silahimg = new Sprite[16];
             hero.HitClip = new AudioClip[1];
             hero.playerhit = new AudioClip[1];
