@@ -134,8 +134,8 @@ namespace Host
             switch (w[0])
             {
                 case "load":
-                    if (Scenes.Build.Contains(w[1]) || int.TryParse(w[1], out _)) Load(int.TryParse(w[1], out int n) ? Scenes.Build[n] : w[1]);
-                    else Load(w[1]);
+                    Load(int.TryParse(w[1], out int n) ? Scenes.Build[n] : w[1]);
+                    Frame();
                     return "loaded " + Scene;
                 case "click": Click(w[1], w[2], w.Length > 3 ? string.Join(" ", w.Skip(3)) : null); return "";
                 case "on": Find(w[1]).SetActive(true); Frame(); return "";

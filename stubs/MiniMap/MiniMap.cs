@@ -13,8 +13,16 @@ public class bl_MiniMap : MonoBehaviour
 {
     internal readonly List<bl_MMItemInfo> items = new List<bl_MMItemInfo>();
     internal int hitEffects;
-    public void CreateNewItem(bl_MMItemInfo item) => items.Add(item);
-    public void DoHitEffect() => hitEffects++;
+    public void CreateNewItem(bl_MMItemInfo item)
+    {
+        items.Add(item);
+        Debug.Log("minimap item at " + item.Position);
+    }
+    public void DoHitEffect()
+    {
+        hitEffects++;
+        Debug.Log("minimap hit effect");
+    }
 }
 
 public class bl_MMExampleManager : MonoBehaviour
