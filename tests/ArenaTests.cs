@@ -65,12 +65,7 @@ public class ArenaTests
         Assert.Equal("3", Play.Text("Multi/timer"));
         Game.Wait(4f);
         for (int i = 0; i < 300 && Play.Int("para") == 1500; i++)
-        {
-            Game.Command("on Player/Sword");
-            Game.Wait(0.05f);
-            Game.Command("off Player/Sword");
-            Game.Wait(0.05f);
-        }
+            Play.Swing();
         Assert.Equal(6500, Play.Int("para"));
         Assert.InRange(Play.Int("Liste"), 99501, 99900);
         Assert.Equal(1, ShadowKontrol_multi.dusmanOlum);

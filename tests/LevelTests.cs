@@ -9,12 +9,7 @@ public class LevelTests
     static void Fight(Func<bool> done, float maxSeconds = 200f)
     {
         for (float t = 0; t < maxSeconds && !done(); t += 0.1f)
-        {
-            Game.Command("on Player/Sword");
-            Game.Wait(0.05f);
-            Game.Command("off Player/Sword");
-            Game.Wait(0.05f);
-        }
+            Play.Swing();
     }
 
     [Fact]

@@ -22,6 +22,15 @@ static class Play
         Game.Frame();
     }
 
+    // One swing of the player's sword hit-box, switched on and off as the attack clip does.
+    public static void Swing()
+    {
+        Game.Command("on Player/Sword");
+        Game.Wait(0.05f);
+        Game.Command("off Player/Sword");
+        Game.Wait(0.05f);
+    }
+
     public static int Int(string key) => PlayerPrefs.GetInt(key);
     public static float Float(string key) => PlayerPrefs.GetFloat(key);
     public static string Text(string path) => Game.Text(path);

@@ -60,12 +60,7 @@ public class LevelWalkthroughTests
         Assert.True(Play.Active("tutorial_kizil/vurma3"));
         Assert.False(Play.Active("tutorial_kizil/final"));
         for (float t = 0; t < 60 && ShadowKontrol.dusmanOlum < 6; t += 0.1f)
-        {
-            Game.Command("on Player/Sword");
-            Game.Wait(0.05f);
-            Game.Command("off Player/Sword");
-            Game.Wait(0.05f);
-        }
+            Play.Swing();
         Assert.True(Play.Active("tutorial_kizil/final"));
         Assert.Equal("100", Play.Text("tutorial_kizil/kazandigipara"));
         Assert.Empty(Game.Errors);

@@ -14,14 +14,6 @@ public class ZindanTests
         Game.Click("ZindanKontrol", "devamButon_BT");
     }
 
-    static void Swing()
-    {
-        Game.Command("on Player/Sword");
-        Game.Wait(0.05f);
-        Game.Command("off Player/Sword");
-        Game.Wait(0.05f);
-    }
-
     [Fact]
     public void FloorWonAfterFortySixKillsRaisesTheFloorAndCrystals()
     {
@@ -29,7 +21,7 @@ public class ZindanTests
         PickCard();
         Game.Wait(3f);
         Assert.NotNull(Game.Find("Spider(Clone)"));
-        for (int i = 0; i < 1200 && Play.Int("zindan") == 1; i++) Swing();
+        for (int i = 0; i < 1200 && Play.Int("zindan") == 1; i++) Play.Swing();
         Assert.Equal(2, Play.Int("zindan"));
         Assert.Equal(46, ShadowKontrolZindan.dusmanOlum);
         Assert.Equal("2", Play.Text("Player/kat1"));
@@ -57,7 +49,7 @@ public class ZindanTests
         Assert.Equal("Zindan", Game.Scene);
         PickCard();
         Game.Wait(5f);
-        for (int i = 0; i < 30 && ShadowKontrolZindan.dusmanOlum < 2; i++) Swing();
+        for (int i = 0; i < 30 && ShadowKontrolZindan.dusmanOlum < 2; i++) Play.Swing();
         Game.Wait(2.1f);
         int dust = int.Parse(Play.Text("Player/TozSayisiTextOyunici"));
         Assert.True(dust >= 2);
