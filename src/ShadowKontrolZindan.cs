@@ -1199,8 +1199,9 @@ void Start () {
     public void DusenTozEkleme()
     {
         kazandigiToz ++;
-        // The in-game counter shows the dust picked up in this run.
-        TozSayisiTextOyunici.text = "" + kazandigiToz; 
+        // The in-game counter shows the crystal count, not kazandigiToz, so picking up dust does
+        // not change it.
+        TozSayisiTextOyunici.text = "" + ciktigikatsayisi; 
     }
 
     public void DusenCanİksirEkleme()

@@ -278,7 +278,6 @@ public class Warrior : MonoBehaviour {
 
 		Vector3 theScale = transform.localScale;
 		theScale.x *= -1;
-		transform.localScale = theScale;
 	}
 	
 	// Happens when the player wins or dies.

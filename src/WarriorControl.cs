@@ -73,6 +73,7 @@ public class WarriorControl : MonoBehaviour {
                     Vector3 boyutla = transform.localScale;
                     boyutla.x = -0.25f;
                     transform.localScale = boyutla;
+                    facingRight = true;
                 }
                 // Otherwise if the input is moving the warriors left and the warriors is facing right...
                 else if (h < 0 && facingRight)
@@ -80,6 +81,7 @@ public class WarriorControl : MonoBehaviour {
                     Vector3 boyutla = transform.localScale;
                     boyutla.x = 0.25f;
                     transform.localScale = boyutla;
+                    facingRight = false;
                 }
         // If the warriors should jump...
         if (jump)

@@ -82,7 +82,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
 
             hediyekilicekran.SetActive(true);
@@ -1144,7 +1144,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1170,7 +1170,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1195,7 +1195,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1220,7 +1220,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1245,7 +1245,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1270,7 +1270,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1295,7 +1295,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1320,7 +1320,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1345,7 +1345,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1370,7 +1370,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1395,7 +1395,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1420,7 +1420,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1446,7 +1446,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1471,7 +1471,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else
@@ -1496,7 +1496,7 @@ public class swordManager : MonoBehaviour
 
             KusanKontrol();
             GenelKontrol();
-            Textkontrol();
+            SetManager();
             menu.textDegis();
         }
         else

@@ -57,19 +57,19 @@ public class tutorial_kizil : MonoBehaviour {
         // Each press schedules the next hint after 2 seconds of unscaled delay by Invoke.
         if (CF2Input.GetKeyDown(KeyCode.Z) && vurma2kontrol == false)
         {
-            vurma1.GetComponentInChildren<Image>(true).enabled = false;
+            vurma1.GetComponentInChildren<Image>().enabled = false;
             Invoke("vurmaikiac", 2);
         }
 
         if (CF2Input.GetKeyDown(KeyCode.V) && vurma3kontrol == false)
         {
-            vurma2.GetComponentInChildren<Image>(true).enabled = false;
+            vurma2.GetComponentInChildren<Image>().enabled = false;
             Invoke("vurmaucac", 2);
         }
 
         if (CF2Input.GetButtonDown("Jump") && vurma4kontrol == false)
         {
-            vurma3.GetComponentInChildren<Image>(true).enabled = false;
+            vurma3.GetComponentInChildren<Image>().enabled = false;
             Invoke("vurmadortac", 2);
         }
         // Six kills end the tutorial once; aktif stops the reward display repeating.

@@ -52,6 +52,7 @@ public class ArenaTests
         Assert.NotEqual("", name);
         Assert.Equal(name, Play.Text("multigiris/dusmannametext"));
         Assert.InRange(Play.Int("dusmanlevel"), 3, 6);
+        Assert.True(PlayerPrefs.values.ContainsKey("dusmankilic"));
         Assert.InRange(Play.Int("dusmankilic"), 0, 15);
         Game.Wait(2.7f);
         Assert.Equal("Multi", Game.Scene);

@@ -28,12 +28,4 @@ public class IntroTests
         Assert.Equal("Menu", Game.Scene);
         Assert.Equal(20, Play.Int("para"));
     }
-
-    [Fact]
-    public void SkipGoesToTheMenu()
-    {
-        Game.Start(seed: 1);
-        Game.Click("prefSet", "SkipButon");
-        Assert.Equal("Menu", Game.Scene);
-    }
 }

@@ -24,9 +24,9 @@ public class PrototypeTests
         var warrior = Game.Get<Warrior>("Warrior");
         Game.Frame();
         Assert.False(warrior.facingRight);
-        Assert.Equal(-1f, warrior.transform.localScale.x);
         Game.Wait(0.5f);
         Assert.True(warrior.transform.position.x < 8f);
+        Assert.Equal(-0.25f, warrior.transform.localScale.x);
 
         Game.Load("player_control");
         Game.Key(KeyCode.Keypad2);
@@ -38,6 +38,12 @@ public class PrototypeTests
         Game.Load("WarriorControl");
         Game.Key(KeyCode.Z);
         Assert.NotNull(Game.Find("Effect1(Clone)"));
+        Game.Command("axis Horizontal -1");
+        Game.Wait(0.2f);
+        Assert.Equal(0.25f, Game.Find("WarriorControl").transform.localScale.x);
+        Game.Command("axis Horizontal 1");
+        Game.Wait(0.2f);
+        Assert.Equal(-0.25f, Game.Find("WarriorControl").transform.localScale.x);
 
         Game.Load("control");
         Game.Command("axis Horizontal 1");

@@ -26,17 +26,17 @@ public class RewardTests
     public void TimedRewardWaitsItsTime()
     {
         Play.Seeded("Menu", ("tutorial", 1), ("TimedRewardsTime", DateTime.Now.ToString("o")));
-        var claimed = -1;
-        LanleRex.TimedRewards.OnClaimPrize seen = i => claimed = i;
-        LanleRex.TimedRewards.onClaimPrize += seen;
+        var log = new System.IO.StringWriter();
+        var console = Console.Out;
+        Console.SetOut(log);
         try
         {
             Game.Click("TimedRewards", "ClaimPrize", "0");
-            Assert.Equal(-1, claimed);
+            Assert.Equal("", log.ToString());
             PlayerPrefs.SetString("TimedRewardsTime", DateTime.Now.AddHours(-2).ToString("o"));
             Game.Click("TimedRewards", "ClaimPrize", "0");
-            Assert.Equal(0, claimed);
+            Assert.Equal("coins\n100\n", log.ToString().Replace("\r", ""));
         }
-        finally { LanleRex.TimedRewards.onClaimPrize -= seen; }
+        finally { Console.SetOut(console); }
     }
 }

@@ -53,11 +53,19 @@ public class LevelWalkthroughTests
         Assert.False(Play.Active("tut_kizil/tutorialekran"));
 
         Assert.True(Play.Active("tutorial_kizil/yurume"));
-        Game.Key(UnityEngine.KeyCode.V);
-        Game.Key(UnityEngine.KeyCode.Z);
-        Game.Wait(2.1f);
-        Assert.True(Play.Active("tutorial_kizil/vurma2"));
-        Assert.True(Play.Active("tutorial_kizil/vurma3"));
+        Game.Command("axis Horizontal 1");
+        for (int i = 0; i < 600 && !Play.Active("tutorial_kizil/vurma1"); i++) Game.Frame();
+        Game.Command("axis Horizontal 0");
+        Assert.False(Play.Active("tutorial_kizil/yurume"));
+        var keys = new[] { UnityEngine.KeyCode.Z, UnityEngine.KeyCode.V, UnityEngine.KeyCode.Space };
+        for (int i = 0; i < 3; i++)
+        {
+            Assert.True(Play.Active("tutorial_kizil/vurma" + (i + 1)));
+            Assert.False(Play.Active("tutorial_kizil/vurma" + (i + 2)));
+            Game.Key(keys[i]);
+            Game.Wait(2.1f);
+        }
+        Assert.True(Play.Active("tutorial_kizil/vurma4"));
         Assert.False(Play.Active("tutorial_kizil/final"));
         for (float t = 0; t < 60 && ShadowKontrol.dusmanOlum < 6; t += 0.1f)
             Play.Swing();

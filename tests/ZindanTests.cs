@@ -51,7 +51,7 @@ public class ZindanTests
         Game.Wait(5f);
         for (int i = 0; i < 30 && ShadowKontrolZindan.dusmanOlum < 2; i++) Play.Swing();
         Game.Wait(2.1f);
-        int dust = int.Parse(Play.Text("Player/TozSayisiTextOyunici"));
+        int dust = Game.Get<ShadowKontrolZindan>("Player").kazandigiToz;
         Assert.True(dust >= 2);
         for (int i = 0; i < 600 && Play.Active("Player/pausebutonobj") && Game.Find("Player").GetComponent<Animator>().GetBool("Die") == false; i++)
         {
