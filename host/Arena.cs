@@ -15,6 +15,7 @@ namespace Host
 
         static void Multi()
         {
+            Ground();
             var kontrol = Hero(typeof(ShadowKontrol_multi), typeof(trigerCandusPlayerMulti)).GetComponent<ShadowKontrol_multi>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];

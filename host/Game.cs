@@ -90,12 +90,23 @@ namespace Host
             {
                 if (!g.activeInHierarchy) return;
                 string line = g.transform.Path();
+                var t = g.transform;
+                if (t.localPosition != Vector3.zero) line += " pos=" + V(t.localPosition);
+                if (t.localScale != Vector3.one) line += " scale=" + V(t.localScale);
+                if (t.localRotation.eulerAngles != Vector3.zero) line += " rot=" + V(t.localRotation.eulerAngles);
                 var text = g.GetComponent<Text>();
                 if (text != null) line += " text=\"" + text.text + "\"" + (text.enabled ? "" : " (hidden)");
                 var slider = g.GetComponent<Slider>();
                 if (slider != null) line += " slider=" + F(slider.value) + "/" + F(slider.maxValue);
                 var image = g.GetComponent<Image>();
                 if (image != null && image.fillAmount != 1f) line += " fill=" + F(image.fillAmount);
+                if (image != null && (image.color.r != 1f || image.color.g != 1f || image.color.b != 1f || image.color.a != 1f))
+                    line += " color=(" + F(image.color.r) + ", " + F(image.color.g) + ", " + F(image.color.b) + ", " + F(image.color.a) + ")";
+                if (image != null && image.sprite != null) line += " sprite=" + image.sprite.name;
+                var audio = g.GetComponent<AudioSource>();
+                if (audio != null && audio.volume != 1f) line += " volume=" + F(audio.volume);
+                var light = g.GetComponent<Light>();
+                if (light != null && light.intensity != 1f) line += " intensity=" + F(light.intensity);
                 var anim = g.GetComponent<Animator>();
                 if (anim != null && anim.parameters.Count > 0)
                     line += " animator{" + string.Join(", ", anim.parameters.OrderBy(p => p.Key).Select(p => p.Key + "=" + Format(p.Value))) + "}";
@@ -107,6 +118,7 @@ namespace Host
         }
 
         static string F(float f) => f.ToString("0.###", CultureInfo.InvariantCulture);
+        static string V(Vector3 v) => "(" + F(v.x) + ", " + F(v.y) + ", " + F(v.z) + ")";
 
         public static string Prefs(string key = null, string value = null)
         {
@@ -146,7 +158,7 @@ namespace Host
                 case "type": Get<InputField>(w[1]).text = string.Join(" ", w.Skip(2)); Frame(); return "";
                 case "axis": Input.axes[w[1]] = float.Parse(w[2], CultureInfo.InvariantCulture); return "";
                 case "wait": Wait(float.Parse(w[1], CultureInfo.InvariantCulture)); return "";
-                case "show": return Show(w.Length > 1 ? w[1] : null);
+                case "show": return Show(w.Length > 1 ? string.Join(" ", w.Skip(1)) : null);
                 case "prefs": return Prefs(w.Length > 1 ? w[1] : null, w.Length > 2 ? string.Join(" ", w.Skip(2)) : null);
                 case "quit": PlayerPrefs.Save(); return null;
                 default: return "unknown command: " + w[0];

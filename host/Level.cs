@@ -31,11 +31,20 @@ namespace Host
             return c;
         }
 
+        // The floor that bodies rest on; its top is at y -1.5.
+        internal static void Ground()
+        {
+            var g = Obj("Ground");
+            g.transform.position = new Vector3(0, -2, 0);
+            Box(g, 400, 1, false, GroundLayer);
+        }
+
         // The Player-tagged hero with its controller, and the sword hit-box that the attack clip switches on.
         static GameObject Hero(Type controller, Type sword)
         {
             var player = Obj("Player", controller, typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
             player.tag = "Player";
+            player.GetComponent<Rigidbody2D>().drag = 5;
             Box(player, 1, 2, false, PlayerLayer);
             Box(Child(player, "Sword", sword), 8, 3, true, PlayerAttack);
             return player;
@@ -76,6 +85,7 @@ namespace Host
 
         static void Level()
         {
+            Ground();
             var player = Hero(typeof(ShadowKontrol), typeof(trigerCandusPlayer));
             var kontrol = player.GetComponent<ShadowKontrol>();
             kontrol.HitClip = new AudioClip[1];
@@ -105,6 +115,7 @@ namespace Host
             var okcu = Enemy("EnemyOkcu", odul, kan, hayalet);
             okcu.Okcu = true;
             okcu.ok = Prefab("Ok", typeof(Ok), typeof(Rigidbody2D));
+            okcu.ok.GetComponent<Rigidbody2D>().gravityScale = 0;
             okcu.ok.GetComponent<Ok>().Speed = new Vector3(-0.2f, 0, 0);
             Box(okcu.ok, 0.5f, 0.2f, true, EnemyAttack);
             var buyucu = Enemy("EnemyBuyucu", odul, kan, hayalet);

@@ -15,19 +15,13 @@ namespace Host
             return a;
         }
 
-        static void Ground()
-        {
-            var g = Obj("Ground");
-            g.transform.position = new Vector3(0, -2, 0);
-            Box(g, 200, 1, false, GroundLayer);
-        }
-
         static readonly Dictionary<string, Action<GameObject>> setups = new Dictionary<string, Action<GameObject>>
         {
             ["Canver"] = g =>
             {
                 g.AddComponent<Animator>();
                 g.AddComponent<Rigidbody2D>();
+                g.AddComponent<BoxCollider2D>().size = new Vector2(1, 2);
                 var c = g.GetComponent<Canver>();
                 c.Speed = 3; c.movex = 1; c.saldiriMesafesi = 3; c.PlayerBakmaSikligi = 0.5f; c.canvermearalıgi = 2;
                 c.kanEffect = new[] { Timed("kanEffect", 1) };
@@ -54,7 +48,7 @@ namespace Host
             },
             ["Warrior"] = g =>
             {
-                Ground();
+                g.AddComponent<BoxCollider2D>().size = new Vector2(1, 3);
                 g.AddComponent<Animator>();
                 g.AddComponent<Rigidbody2D>();
                 g.AddComponent<AudioSource>();
@@ -63,7 +57,7 @@ namespace Host
             },
             ["WarriorControl"] = g =>
             {
-                Ground();
+                g.AddComponent<BoxCollider2D>().size = new Vector2(1, 3);
                 g.AddComponent<Rigidbody2D>();
                 var w = g.GetComponent<WarriorControl>();
                 w.groundCheck = Child(g, "groundCheck").transform;

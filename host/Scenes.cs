@@ -50,6 +50,7 @@ namespace Host
             var type = typeof(MenuManager).Assembly.GetType(name) ?? typeof(bl_MiniMap).Assembly.GetType(name);
             if (type == null) { Debug.LogError("no scene or script named " + name); return; }
             Camera();
+            Ground();
             Obj("Player").tag = "Player";
             var g = Obj(name, type);
             g.transform.position = new Vector3(8, 0, 0);

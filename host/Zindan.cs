@@ -60,9 +60,7 @@ namespace Host
             hero.GuciksirEffect = ZindanTimed("GuciksirEffect", 1);
 
             Camera();
-            var ground = Obj("Ground");
-            ground.transform.position = new Vector3(0, -2, 0);
-            Box(ground, 400, 1, false, GroundLayer);
+            Ground();
             Obj("loading", typeof(loading));
             Obj("DilManager", typeof(DilManager));
             Obj("Textler3", typeof(Textler3));

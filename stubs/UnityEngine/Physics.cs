@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine's physics, plain: 2D bodies integrate their velocity (no gravity, no ground),
-// box colliders that overlap send trigger and collision messages; 3D box colliders answer rays.
+// Stand-in for the Unity engine's physics, plain: 2D bodies integrate their velocity with gravity and linear drag
+// and rest on top of the Ground layer's colliders; box colliders that overlap send trigger and collision
+// messages; 3D box colliders answer rays.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -12,7 +13,7 @@ namespace UnityEngine
     {
         public Vector2 velocity;
         public float gravityScale = 1f;
-        internal float mass = 1f;
+        internal float mass = 1f, drag;
         public void AddForce(Vector2 force) => AddForce(force, ForceMode2D.Force);
         public void AddForce(Vector2 force, ForceMode2D mode) =>
             velocity += mode == ForceMode2D.Impulse ? force / mass : force / mass * Time.deltaTime;
@@ -82,14 +83,25 @@ namespace UnityEngine
         static bool Overlap((Vector2 min, Vector2 max) a, (Vector2 min, Vector2 max) b) =>
             a.min.x <= b.max.x && b.min.x <= a.max.x && a.min.y <= b.max.y && b.min.y <= a.max.y;
 
+        internal static readonly Vector2 gravity = new Vector2(0, -9.81f);
+
         internal static void Step(float dt)
         {
+            int groundLayer = LayerMask.NameToLayer("Ground");
+            var cols = Live();
+            var grounds = cols.Where(c => c.gameObject.layer == groundLayer && !c.isTrigger).ToArray();
             foreach (var g in EngineLoop.sceneObjects.ToArray())
                 if (!g.destroyed && g.activeInHierarchy)
                     foreach (var rb in g.components.OfType<Rigidbody2D>())
-                        if (!rb.destroyed) g.transform.position += (Vector3)(rb.velocity * dt);
+                        if (!rb.destroyed)
+                        {
+                            rb.velocity += gravity * rb.gravityScale * dt;
+                            rb.velocity *= 1f / (1f + dt * rb.drag);
+                            g.transform.position += (Vector3)(rb.velocity * dt);
+                            Rest(rb, rb.velocity.y * dt, grounds);
+                        }
 
-            var cols = Live();
+            cols = Live();
             var now = new HashSet<(Collider2D, Collider2D)>();
             for (int i = 0; i < cols.Length; i++)
                 for (int j = i + 1; j < cols.Length; j++)
@@ -112,6 +124,26 @@ namespace UnityEngine
                 if (p.Item1 && p.Item2 && (p.Item1.isTrigger || p.Item2.isTrigger)) Send(p, "OnTriggerExit2D");
             contacts.Clear();
             contacts.UnionWith(now);
+        }
+
+        // A body that was on or above a ground's top before this step does not sink into it.
+        static void Rest(Rigidbody2D rb, float moved, Collider2D[] grounds)
+        {
+            foreach (var c in rb.gameObject.components.OfType<Collider2D>())
+            {
+                if (c.destroyed || !c.isEnabled || c.isTrigger) continue;
+                foreach (var ground in grounds)
+                {
+                    var (min, max) = c.Box();
+                    var top = ground.Box().max;
+                    if (ground.attachedRigidbody == rb || min.x > top.x || ground.Box().min.x > max.x) continue;
+                    if (min.y < top.y && min.y - moved >= top.y - 0.01f)
+                    {
+                        rb.transform.position += new Vector3(0, top.y - min.y, 0);
+                        if (rb.velocity.y < 0) rb.velocity.y = 0;
+                    }
+                }
+            }
         }
 
         static void Send((Collider2D a, Collider2D b) p, string message)
