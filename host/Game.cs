@@ -43,7 +43,13 @@ namespace Host
 
         public static void Load(string scene) => EngineLoop.LoadScene(scene);
 
-        public static void Frame() => EngineLoop.Frame();
+        // A scene the game switches to runs its first frame at once, as `load` does.
+        public static void Frame()
+        {
+            int loads = EngineLoop.loads;
+            EngineLoop.Frame();
+            if (EngineLoop.loads != loads) EngineLoop.Frame();
+        }
 
         public static void Wait(float seconds)
         {
@@ -156,6 +162,8 @@ namespace Host
                 case "hold": Hold(ParseKey(w[1])); return "";
                 case "release": Release(ParseKey(w[1])); return "";
                 case "type": Get<InputField>(w[1]).text = string.Join(" ", w.Skip(2)); Frame(); return "";
+                case "slide": Get<Slider>(w[1]).value = float.Parse(w[2], CultureInfo.InvariantCulture); Frame(); return "";
+                case "mouse": Input.mousePosition = new Vector3(float.Parse(w[1], CultureInfo.InvariantCulture), float.Parse(w[2], CultureInfo.InvariantCulture), 0); return "";
                 case "axis": Input.axes[w[1]] = float.Parse(w[2], CultureInfo.InvariantCulture); return "";
                 case "wait": Wait(float.Parse(w[1], CultureInfo.InvariantCulture)); return "";
                 case "show": return Show(w.Length > 1 ? string.Join(" ", w.Skip(1)) : null);

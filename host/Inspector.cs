@@ -41,9 +41,7 @@ namespace Host
                     {
                         if (t == typeof(string)) f.SetValue(mb, "");
                         else if (t.IsArray) f.SetValue(mb, Array.CreateInstance(t.GetElementType(), 0));
-                        else if (t.IsGenericType && t.GetGenericTypeDefinition() == typeof(List<>)) f.SetValue(mb, Activator.CreateInstance(t));
                         else if (typeof(Object).IsAssignableFrom(t)) f.SetValue(mb, Make(t, f.Name, mb, scope, queue));
-                        else if (t.IsClass && t.GetCustomAttribute<SerializableAttribute>() != null) f.SetValue(mb, Activator.CreateInstance(t));
                     }
                     else if (v is Array a && typeof(Object).IsAssignableFrom(t.GetElementType()))
                     {

@@ -32,7 +32,7 @@ namespace Host
                 g.AddComponent<Rigidbody2D>();
                 g.AddComponent<BoxCollider2D>();
                 var c = g.GetComponent<EnemyControl2>();
-                c.Speed = 3; c.movex = -1; c.saldiriMesafesi = 2; c.PlayerBakmaSikligi = 0.5f;
+                c.Speed = 3; c.movex = -1; c.saldiriMesafesi = 2; c.PlayerBakmaSikligi = 0.5f; c.can = 100;
                 c.kanEffect = new[] { Timed("kanEffect", 1) };
             },
             ["player_control"] = g =>
@@ -75,12 +75,39 @@ namespace Host
                     typeof(alevkontrol).GetField(name).SetValue(a, part);
                 }
             },
+            ["fogAnim"] = g =>
+            {
+                var fog = g.GetComponent<fogAnim>();
+                fog.speed = -0.1f; fog.destroy = -10; fog.include = 10;
+                foreach (var name in new[] { "f", "f1", "f2", "f3", "f4" })
+                {
+                    var part = Child(g, name);
+                    part.transform.localPosition = new Vector3(-8 + 4 * (name.Length == 1 ? 0 : name[1] - '0'), 0, 0);
+                    typeof(fogAnim).GetField(name).SetValue(fog, part);
+                }
+            },
+            ["scale_object"] = g => g.GetComponent<scale_object>().Scale_Degeri = 0.01f,
+            ["transformer"] = g => g.GetComponent<transformer>().pos = new Vector3(0.05f, 0, 0),
+            ["SunRotate"] = g => g.GetComponent<SunRotate>().pos = new Vector3(0, 0, 1),
+            ["effectfireball"] = g =>
+            {
+                var fire = g.GetComponent<effectfireball>();
+                fire.x = -0.1f;
+                g.AddComponent<Rigidbody2D>().gravityScale = 0;
+                g.AddComponent<BoxCollider2D>().isTrigger = true;
+                fire.smallFireball = Prefab("smallFireball", typeof(explotionfireball), typeof(Rigidbody2D));
+                Obj("Wall").AddComponent<BoxCollider2D>().size = new Vector2(1, 4);
+            },
+            ["ttt"] = g =>
+            {
+                g.AddComponent<RectTransform>();
+                g.GetComponent<ttt>().dusman = GameObject.FindWithTag("Player");
+            },
             ["lightkontrol"] = g => g.AddComponent<Light>(),
             ["lightrange"] = g => g.AddComponent<Light>(),
             ["explotion"] = g => g.AddComponent<Rigidbody2D>(),
             ["explotionfireball"] = g => g.AddComponent<Rigidbody2D>(),
             ["colider2donoff"] = g => g.AddComponent<BoxCollider2D>(),
-            ["ttt"] = g => g.AddComponent<RectTransform>(),
             ["guicik"] = g => g.AddComponent<AudioSource>(),
             ["efect_1"] = g => g.AddComponent<AudioSource>(),
             ["bl_RandomBot"] = g => g.AddComponent<NavMeshAgent>(),

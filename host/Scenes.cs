@@ -47,7 +47,7 @@ namespace Host
         // `load SCRIPT`: that script on one object, a main camera and a Player-tagged target.
         static void Script(string name)
         {
-            var type = typeof(MenuManager).Assembly.GetType(name) ?? typeof(bl_MiniMap).Assembly.GetType(name);
+            var type = typeof(MenuManager).Assembly.GetType(name);
             if (type == null) { Debug.LogError("no scene or script named " + name); return; }
             Camera();
             Ground();
@@ -78,6 +78,14 @@ namespace Host
             var g = new GameObject(name, false);
             foreach (var t in components) g.AddComponent(t);
             prefabs.Add(g);
+            return g;
+        }
+
+        // An object that only an event shows.
+        static GameObject Hidden(GameObject parent, string name)
+        {
+            var g = Child(parent, name);
+            g.SetActive(false);
             return g;
         }
 
@@ -118,13 +126,26 @@ namespace Host
             var window = Obj("WindowManager", typeof(WindowManager), typeof(AudioSource)).GetComponent<WindowManager>();
             window.aktif = Color.white;
             window.pasif = new Color(0.5f, 0.5f, 0.5f);
-            Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource));
+            window.Sanalpazar_Alan = Hidden(window.gameObject, "Sanalpazar_Alan");
+            window.Hediye_Alan = Hidden(window.gameObject, "Hediye_Alan");
+            menu.zindanGiris = Hidden(menu.gameObject, "zindanGiris");
+            menu.ZindanUyari = Hidden(menu.gameObject, "ZindanUyari");
+            menu.zindanacildi = Hidden(menu.gameObject, "zindanacildi");
+            menu.hayvanacildi = Hidden(menu.gameObject, "hayvanacildi");
+            menu.player = Child(menu.gameObject, "player");
+            menu.Settings = Child(menu.gameObject, "Settings");
+            Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource)).GetComponent<sanalPazar>().player = menu.player;
             Obj("IAPManager", typeof(IAPManager));
             Obj("swordManager", typeof(swordManager), typeof(AudioSource));
             Obj("effectUpgrade", typeof(effectUpgrade), typeof(AudioSource));
-            Obj("developer", typeof(developer));
-            Obj("gecicideveloper", typeof(gecicideveloper));
-            Obj("pvparena", typeof(pvparena));
+            var developer = Obj("developer", typeof(developer)).GetComponent<developer>();
+            developer.menu = Child(developer.gameObject, "menu");
+            var gecici = Obj("gecicideveloper", typeof(gecicideveloper)).GetComponent<gecicideveloper>();
+            gecici.settings = menu.Settings;
+            gecici.developermenu = developer.menu;
+            gecici.player = menu.player;
+            var arena = Obj("pvparena", typeof(pvparena)).GetComponent<pvparena>();
+            arena.yetersizkristal = Hidden(arena.gameObject, "yetersizkristal");
             var daily = Obj("DailyRewards", typeof(LanleRex.DailyRewards)).GetComponent<LanleRex.DailyRewards>();
             foreach (var (unit, amount) in new[] { ("coins", 300), ("crystals", 2), ("coins", 800), ("crystals", 3), ("coins", 1500), ("crystals", 6), ("coins", 5000), ("crystals", 10) })
                 daily.rewards.Add(new LanleRex.Reward { unit = unit, reward = amount });

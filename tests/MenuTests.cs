@@ -170,8 +170,7 @@ public class MenuJobTests
     {
         Menu();
         Game.Click("MenuManager", "settingsAc");
-        Game.Get<UnityEngine.UI.Slider>("MenuManager/BGslider").value = 0.25f;
-        Game.Frame();
+        Game.Command("slide MenuManager/BGslider 0.25");
         Assert.Equal(0.25f, Game.Get<AudioSource>("MenuManager/background").volume);
         Game.Click("MenuManager", "settingsKapat");
         Assert.Equal(0.25f, Play.Float("bgseskac"));
@@ -245,6 +244,7 @@ public class MenuJobTests
 
         Game.Click("developer", "resetButon");
         Assert.Equal("intro", Game.Scene);
-        Assert.Equal(0, Play.Int("para"));
+        Assert.Equal(0, Play.Int("100"));
+        Assert.Equal(1500, Play.Int("para"));
     }
 }

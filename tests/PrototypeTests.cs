@@ -96,11 +96,13 @@ public class PrototypeTests
         Assert.NotEqual(8f, Game.Find("bl_RandomBot").transform.position.x);
 
         Game.Load("bl_CreateItemExample");
-        Input.mousePosition = new Vector3(640, 360, 0);
+        Game.Command("mouse 1000 100");
         Game.Key(KeyCode.Mouse0);
         Game.Key(KeyCode.H);
         var map = Game.Get<bl_MiniMap>("bl_CreateItemExample/MiniMap");
-        Assert.Single(map.items);
+        var item = Assert.Single(map.items).Position;
+        Assert.Equal(5f, item.x, 2);
+        Assert.Equal(-3.61f, item.y, 2);
         Assert.Equal(1, map.hitEffects);
     }
 }

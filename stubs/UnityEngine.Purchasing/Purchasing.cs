@@ -22,7 +22,6 @@ namespace UnityEngine.Purchasing
     {
         public string id { get; internal set; }
         public string storeSpecificId { get; internal set; }
-        public ProductType type { get; internal set; }
     }
 
     public class ProductMetadata
@@ -49,7 +48,7 @@ namespace UnityEngine.Purchasing
         public static ConfigurationBuilder Instance(IPurchasingModule module) => new ConfigurationBuilder();
         public ConfigurationBuilder AddProduct(string id, ProductType type)
         {
-            products.Add(new ProductDefinition { id = id, storeSpecificId = id, type = type });
+            products.Add(new ProductDefinition { id = id, storeSpecificId = id });
             return this;
         }
     }

@@ -19,7 +19,7 @@ namespace UnityEngine
         {
             public MonoBehaviour target;
             public string method;
-            public float due, repeat;
+            public float due;
         }
 
         internal static readonly List<GameObject> sceneObjects = new List<GameObject>();
@@ -35,6 +35,7 @@ namespace UnityEngine
         internal static string[] buildScenes = new string[0];
         internal static Action<string> buildScene = n => { };
         internal static string loadedScene = "";
+        internal static int loads;
 
         internal static int IndexOf(string scene) => Array.IndexOf(buildScenes, scene);
 
@@ -55,6 +56,7 @@ namespace UnityEngine
             Physics2D.contacts.Clear();
             pendingScene = null;
             loadedScene = scene;
+            loads++;
             loading = true;
             try { buildScene(scene); }
             finally { loading = false; }
@@ -316,9 +318,8 @@ namespace UnityEngine
             {
                 var next = invokes.Where(i => i.due <= Time.time).OrderBy(i => i.due).FirstOrDefault();
                 if (next == null) return;
-                if (next.repeat >= 0f) next.due += Math.Max(next.repeat, 1e-4f);
-                else invokes.Remove(next);
-                if (next.target.destroyed) { invokes.Remove(next); continue; }
+                invokes.Remove(next);
+                if (next.target.destroyed) continue;
                 if (!Call(next.target, next.method, null))
                     Debug.LogError("Trying to Invoke method: " + next.target.GetType().Name + "." + next.method + " couldn't be called.");
             }

@@ -47,7 +47,6 @@ namespace UnityEngine
         public string tag = "Untagged";
         public int layer;
 
-        public GameObject() : this("New Game Object") { }
         public GameObject(string name)
         {
             this.name = name;
@@ -65,7 +64,6 @@ namespace UnityEngine
 
         public Transform transform => (Transform)components[0];
         public GameObject gameObject => this;
-        public bool activeSelf => active;
         public bool activeInHierarchy => active && !destroyed && (transform.parent is null || transform.parent.gameObject.activeInHierarchy);
 
         public T AddComponent<T>() where T : Component => (T)AddComponent(typeof(T));
@@ -127,16 +125,6 @@ namespace UnityEngine
                 Debug.LogError("SendMessage " + methodName + " has no receiver on " + name);
         }
 
-        public static GameObject Find(string name)
-        {
-            foreach (var g in EngineLoop.sceneObjects.ToArray())
-            {
-                if (g.destroyed || !g.activeInHierarchy) continue;
-                if (name.Contains("/")) { if (g.transform.Path() == name.TrimStart('/')) return g; }
-                else if (g.name == name) return g;
-            }
-            return null;
-        }
         public static GameObject FindWithTag(string tag) => EngineLoop.sceneObjects.FirstOrDefault(g => !g.destroyed && g.tag == tag && g.activeInHierarchy);
         public static GameObject[] FindGameObjectsWithTag(string tag) => EngineLoop.sceneObjects.Where(g => !g.destroyed && g.tag == tag && g.activeInHierarchy).ToArray();
     }
@@ -271,11 +259,8 @@ namespace UnityEngine
 
         internal override void AfterClone() { awoken = false; started = false; }
 
-        public void Invoke(string methodName, float time) => EngineLoop.invokes.Add(new EngineLoop.Invocation { target = this, method = methodName, due = Time.time + time, repeat = -1 });
-        public void InvokeRepeating(string methodName, float time, float repeatRate) => EngineLoop.invokes.Add(new EngineLoop.Invocation { target = this, method = methodName, due = Time.time + time, repeat = repeatRate });
-        public void CancelInvoke() => EngineLoop.invokes.RemoveAll(i => i.target == (object)this);
+        public void Invoke(string methodName, float time) => EngineLoop.invokes.Add(new EngineLoop.Invocation { target = this, method = methodName, due = Time.time + time });
         public void CancelInvoke(string methodName) => EngineLoop.invokes.RemoveAll(i => i.target == (object)this && i.method == methodName);
-        public bool IsInvoking() => EngineLoop.invokes.Any(i => i.target == (object)this);
         public bool IsInvoking(string methodName) => EngineLoop.invokes.Any(i => i.target == (object)this && i.method == methodName);
 
         public Coroutine StartCoroutine(IEnumerator routine)

@@ -69,7 +69,6 @@ namespace UnityEngine
         internal static readonly HashSet<(Collider2D, Collider2D)> contacts = new HashSet<(Collider2D, Collider2D)>();
         static readonly HashSet<(int, int)> ignored = new HashSet<(int, int)>();
 
-        public static void IgnoreLayerCollision(int a, int b) => IgnoreLayerCollision(a, b, true);
         public static void IgnoreLayerCollision(int a, int b, bool ignore)
         {
             if (ignore) { ignored.Add((a, b)); ignored.Add((b, a)); }

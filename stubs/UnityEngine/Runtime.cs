@@ -54,7 +54,6 @@ namespace UnityEngine
             if (axes.TryGetValue(name, out float v)) return v;
             float r = 0f;
             if (name == "Horizontal") r = (GetKey(KeyCode.D) || GetKey(KeyCode.RightArrow) ? 1f : 0f) - (GetKey(KeyCode.A) || GetKey(KeyCode.LeftArrow) ? 1f : 0f);
-            if (name == "Vertical") r = (GetKey(KeyCode.W) || GetKey(KeyCode.UpArrow) ? 1f : 0f) - (GetKey(KeyCode.S) || GetKey(KeyCode.DownArrow) ? 1f : 0f);
             return r;
         }
     }
