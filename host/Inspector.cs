@@ -13,8 +13,11 @@ namespace Host
     // a GameObject a new child, an asset a blank one. Objects are named after their field.
     static class Inspector
     {
+        // Left empty in the scene, because the game finds it for itself at run time.
+        static readonly HashSet<string> foundAtRunTime = new HashSet<string> { "DragonBall.dusman" };
+
         static bool Serialized(FieldInfo f) =>
-            !f.IsStatic && !f.IsInitOnly && f.GetCustomAttribute<NonSerializedAttribute>() == null && f.GetCustomAttribute<HideInInspector>() == null &&
+            !foundAtRunTime.Contains(f.DeclaringType.Name + "." + f.Name) && !f.IsStatic && !f.IsInitOnly && f.GetCustomAttribute<NonSerializedAttribute>() == null && f.GetCustomAttribute<HideInInspector>() == null &&
             (f.IsPublic || f.GetCustomAttribute<SerializeField>() != null);
 
         static IEnumerable<FieldInfo> Fields(Type t)

@@ -47,6 +47,7 @@ namespace Host
             player.GetComponent<Rigidbody2D>().drag = 5;
             Box(player, 1, 2, false, PlayerLayer);
             Box(Child(player, "Sword", sword), 8, 3, true, PlayerAttack);
+            Child(player, "groundCheck").transform.localPosition = new Vector3(0, -1.5f, 0);
             return player;
         }
 
@@ -54,6 +55,22 @@ namespace Host
         {
             var p = Prefab(name, typeof(destroy));
             p.GetComponent<destroy>().DestroyTime = seconds;
+            return p;
+        }
+
+        // A prefab that hurts the other side: a hit script on a trigger box, removed after a second.
+        static GameObject Hit(string name, float size, params Type[] scripts)
+        {
+            var p = Timed(name, 1);
+            foreach (var t in scripts) p.AddComponent(t);
+            Box(p, size, size, true, PlayerAttack);
+            return p;
+        }
+
+        // What flies forward in the thrower's facing: a star or a wave.
+        static GameObject Mover(GameObject p)
+        {
+            p.AddComponent<transformer>().pos = new Vector3(0.3f, 0, 0);
             return p;
         }
 
@@ -90,6 +107,28 @@ namespace Host
             var kontrol = player.GetComponent<ShadowKontrol>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];
+            kontrol.Sword = player.transform.Find("Sword").gameObject;
+            kontrol.bgbeyaz = kontrol.koyu = Color.white;
+            kontrol.bgsiyah = Color.black;
+            kontrol.acik = new Color(0.5f, 0.5f, 0.5f);
+            // The specials, in the order of the Menu's effect upgrades: spear, sword, lightning, fire.
+            string[] flags = { "mizrak", "kilic", "yildirim", "alev" };
+            for (int i = 0; i < flags.Length; i++)
+            {
+                var effect = Hit("effect_" + (i + 1), 30, typeof(trigerCandus));
+                typeof(trigerCandus).GetField(flags[i]).SetValue(effect.GetComponent<trigerCandus>(), true);
+                typeof(ShadowKontrol).GetField("effect_" + (i + 1)).SetValue(kontrol, effect);
+            }
+            kontrol.kucukyildiz = Mover(Hit("kucukyildiz", 0.5f, typeof(Attack)));
+            kontrol.ileriEffect = Mover(Hit("ileriEffect", 2, typeof(trigerCandus)));
+            kontrol.yukaridanEffect = Hit("yukaridanEffect", 4, typeof(trigerCandus));
+            kontrol.yerdenFiskirma = Hit("yerdenFiskirma", 3, typeof(ParticleSystem), typeof(coliderCandus));
+            kontrol.CaniksirEffect = Timed("CaniksirEffect", 1);
+            kontrol.GuciksirEffect = Timed("GuciksirEffect", 1);
+            kontrol.pauseMenu = Hidden(player, "pauseMenu");
+            // The extras bought in the Menu: the sword's lightning and its critical edge swing with the sword.
+            Box(kontrol.Oz_simsek = Child(kontrol.Sword, "Oz_simsek", typeof(Attack)), 8, 3, true, PlayerAttack);
+            Box(kontrol.Oz_Kilic = Child(kontrol.Sword, "Oz_Kilic", typeof(kritical)), 8, 3, true, PlayerAttack);
             Camera().AddComponent<cameraTranform>().Target = player.transform;
             Obj("loading", typeof(loading));
             Obj("DilManager", typeof(DilManager));

@@ -41,7 +41,6 @@ namespace Host
         static void Zindan()
         {
             var player = Hero(typeof(ShadowKontrolZindan), typeof(trigerCandusZindanPlayer));
-            Child(player, "groundCheck").transform.localPosition = new Vector3(0, -1.5f, 0);
             var hero = player.GetComponent<ShadowKontrolZindan>();
             hero.Sword = player.transform.Find("Sword").gameObject;
             hero.silahimg = new Sprite[16];

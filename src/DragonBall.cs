@@ -12,7 +12,7 @@ public class DragonBall : MonoBehaviour
     void Start()
     {
         zamanla = false;
-        // Read from PlayerPrefs but not used in this class.
+        // The damage the ball deals to the enemy it touches.
         guc = PlayerPrefs.GetFloat("dragonatak");
         // Each ball lives at most one second, even if it never reaches its target.
         Destroy(gameObject, 1);
@@ -70,10 +70,13 @@ public class DragonBall : MonoBehaviour
     }
 
     /// <summary>
-    /// Any trigger contact destroys the ball, not only an enemy.
+    /// Any trigger contact destroys the ball, not only an enemy; an enemy loses guc.
     /// </summary>
     private void OnTriggerEnter2D(Collider2D other)
     {
+            EnemyControl enemy = other.gameObject.GetComponent<EnemyControl>();
+            if (enemy != null)
+                enemy.CanDusur(guc);
       
             Destroy(gameObject);
         

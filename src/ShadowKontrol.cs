@@ -1,4 +1,5 @@
 using ControlFreak2;
+using System.Collections;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -14,11 +15,57 @@ public class ShadowKontrol : MonoBehaviour
     public AudioSource HitAudioSource;
     AudioSource ses;
     public GameObject cameras;
+    public AudioClip atak1;
+    public AudioClip atak2;
+    public AudioClip atak3;
+    public AudioClip atak4;
+    public AudioClip atak5;
+    public AudioClip jumpSes;
+    public AudioClip kaymases;
+    public AudioClip kyildizses;
+    public AudioClip jumpdonme;
+    public AudioClip geneleffectSes;
+    public SpriteRenderer bg1;
+    public SpriteRenderer bg2;
+    public SpriteRenderer bg3;
+    public Color bgbeyaz, bgsiyah;
+    public Color koyu, acik;
+    public Image efe1, efe2, efe3, efe4;
+    public GameObject Sword;
+    public GameObject ileriEffect;
+    public GameObject yukaridanEffect;
+    public GameObject yerdenFiskirma;
+    public GameObject pauseMenu;
+    public GameObject kucukyildiz;
+    public GameObject yildizAktif;
+    public GameObject yildizPasif;
+    public GameObject shine;
     Rigidbody2D rb;
     Animator anim;
     public Animator extralar;
     public Animator iksiranim;
     bool shake;//ekran sallama
+    Transform groundCheck;
+    bool grounded;
+    public bool jump;
+    bool kayma;
+    float Kayposx, KayposHesapla;
+    bool ozelEffext;
+    bool run;
+    float toplamCan = 0;
+    float guc = 100f;
+    public Image GucImage;
+    public GameObject CaniksirEffect;
+    public GameObject GuciksirEffect;
+    public Transform effectPOS;
+    public GameObject effect_1;
+    public GameObject effect_2;
+    public GameObject effect_3;
+    public GameObject effect_4;
+    public GameObject Oz_simsek, Oz_Yildiz, Oz_Kilic;
+    int atilanKucukYildizSayisi;
+    int KyildizBeklemeZamani;
+    public Image yildizSlider;
     public float maxSpeed = 5f;
     public float moveForce = 365f;
     public AudioClip[] HitClip;
@@ -43,8 +90,14 @@ public class ShadowKontrol : MonoBehaviour
 
     void Start()
     {
+        yildizAktif.SetActive(true);
+        yildizPasif.SetActive(false);
+        shine.SetActive(false);
+        KyildizBeklemeZamani = 0;
+        yildizSlider.fillAmount = 0;
         load = load.GetComponent<loading>();
         can = PlayerPrefs.GetFloat("defans");
+        toplamCan = can;
         CanSlider.maxValue = can;
         CanSlider.value = can;
         oyunaktif = true;
@@ -63,7 +116,12 @@ public class ShadowKontrol : MonoBehaviour
         HitAudioSource.volume = PlayerPrefs.GetFloat("sfxseskac");
         ses.volume = PlayerPrefs.GetFloat("sfxseskac");
         ataksay = 1;
+        ozelEffext = false;
+        kayma = false;
         shake = false;
+        Kayposx = transform.position.x;
+        GucImage.fillAmount = guc / 100;
+        atilanKucukYildizSayisi = 0;
         toplamcanİksir = PlayerPrefs.GetInt("caniksir");
         toplamguciksir = PlayerPrefs.GetInt("guciksir");
         CaniksirText.text = "" + toplamcanİksir;
@@ -71,6 +129,8 @@ public class ShadowKontrol : MonoBehaviour
         Oz_gold = 0;
         Oz_Exp = 0;
         Oz_Kontrol();
+        colorKontrol();
+        bgcolor();
         // Ejderha alınmışsa bölümde yanımızda uçar
         dragon.SetActive(PlayerPrefs.GetInt("dragon") == 1);
         // Canavar yükleyicilerin Start'ı çalıştıktan sonra ilk aşama başlar
@@ -79,6 +139,11 @@ public class ShadowKontrol : MonoBehaviour
 
     void Oz_Kontrol()
     {
+        // Yıldız, şimşek ve kılıç ekstraları menüde alınır ve bu bölümde açık kalır
+        Oz_Yildiz.SetActive(PlayerPrefs.GetInt("Oz_Yildiz") == 1);
+        Oz_simsek.SetActive(PlayerPrefs.GetInt("Oz_Simsek") == 1);
+        Oz_Kilic.SetActive(PlayerPrefs.GetInt("Oz_Kilic") == 1);
+
         if (PlayerPrefs.GetInt("Oz_Gold") == 1)
         {
             Oz_gold = 1;
@@ -258,24 +323,25 @@ public class ShadowKontrol : MonoBehaviour
     void playerWin_2()
     {
         wingameMenu.SetActive(true);
-        // Her bölüm ödülü kendi bölümünde bir kez verilir: 5, 10, 20 ... 100
+        // Bölüm ödülü 5, 10, 20 ... 100. bölümlerde verilir; BolumSonu "bolumN" yazar, böylece ödül bir kez alınır
         int bolum = PlayerPrefs.GetInt("bolum");
-        if (bolum == 5) bolumSonu.Bolum5();
-        if (bolum == 10) bolumSonu.Bolum10();
-        if (bolum == 20) bolumSonu.Bolum20();
-        if (bolum == 30) bolumSonu.Bolum30();
-        if (bolum == 40) bolumSonu.Bolum40();
-        if (bolum == 50) bolumSonu.Bolum50();
-        if (bolum == 60) bolumSonu.Bolum60();
-        if (bolum == 70) bolumSonu.Bolum70();
-        if (bolum == 80) bolumSonu.Bolum80();
-        if (bolum == 90) bolumSonu.Bolum90();
-        if (bolum == 100) bolumSonu.Bolum100();
+        if (bolum == 5 && PlayerPrefs.GetInt("bolum5") == 0) bolumSonu.Bolum5();
+        if (bolum == 10 && PlayerPrefs.GetInt("bolum10") == 0) bolumSonu.Bolum10();
+        if (bolum == 20 && PlayerPrefs.GetInt("bolum20") == 0) bolumSonu.Bolum20();
+        if (bolum == 30 && PlayerPrefs.GetInt("bolum30") == 0) bolumSonu.Bolum30();
+        if (bolum == 40 && PlayerPrefs.GetInt("bolum40") == 0) bolumSonu.Bolum40();
+        if (bolum == 50 && PlayerPrefs.GetInt("bolum50") == 0) bolumSonu.Bolum50();
+        if (bolum == 60 && PlayerPrefs.GetInt("bolum60") == 0) bolumSonu.Bolum60();
+        if (bolum == 70 && PlayerPrefs.GetInt("bolum70") == 0) bolumSonu.Bolum70();
+        if (bolum == 80 && PlayerPrefs.GetInt("bolum80") == 0) bolumSonu.Bolum80();
+        if (bolum == 90 && PlayerPrefs.GetInt("bolum90") == 0) bolumSonu.Bolum90();
+        if (bolum == 100 && PlayerPrefs.GetInt("bolum100") == 0) bolumSonu.Bolum100();
     }
 
     void Awake()
     {
         Instance = this;
+        groundCheck = transform.Find("groundCheck");
     }
 
     public void HitSound()
@@ -291,7 +357,7 @@ public class ShadowKontrol : MonoBehaviour
 
     void Update()
     {
-        if (CF2Input.GetKeyDown(KeyCode.Z))
+        if (CF2Input.GetKeyDown(KeyCode.Z) && !kayma)
         {
             if (!anim.GetBool("a1") && !anim.GetBool("a2") && !anim.GetBool("a3") && !anim.GetBool("a4") && !anim.GetBool("a5") && !anim.GetBool("Jump"))
             {
@@ -345,10 +411,26 @@ public class ShadowKontrol : MonoBehaviour
                 }
             }
         }
+        if (CF2Input.GetKeyDown(KeyCode.V) && !kayma && !jump && !anim.GetBool("Jump") && !anim.GetBool("Jump2"))
+        {
+            if (anim.GetFloat("Speed") > 0)
+            {
+                anim.SetBool("Jump2", true);
+            }
+            else
+            {
+                anim.SetBool("Jump", true);
+            }
+        }
     }
 
     void FixedUpdate()
     {
+        if (CF2Input.GetKeyDown(KeyCode.R) && !kayma && !jump)
+        {
+            run = true;
+        }
+
         if (oyunaktif)
         {
             // Aşamanın yükleyicileri durduğunda ve sahnede düşman kalmadığında sıradaki aşama gelir
@@ -371,6 +453,43 @@ public class ShadowKontrol : MonoBehaviour
                 }
             }
 
+            if (ozelEffext)
+            {
+                return;
+            }
+
+            if (CF2Input.GetKeyDown(KeyCode.Q) && !kayma && !jump)
+            {
+                if (!anim.GetBool("Attack") || !anim.GetBool("Attack2"))
+                {
+                    Invoke("kaymaFalseET", 0.9f);
+                    kayma = true;
+                    Kayposx = transform.position.x;
+                    ses.PlayOneShot(kaymases);
+                    KayposHesapla = transform.position.x + 15;
+                    StartCoroutine(Kay());
+                }
+            }
+
+            grounded = Physics2D.Linecast(transform.position, groundCheck.position, 1 << LayerMask.NameToLayer("Ground"));
+            if (CF2Input.GetButtonDown("Jump") && grounded)
+            {
+                anim.SetTrigger("Kyildiz");
+            }
+
+            // JumpTrueOlsun animasyon olayından gelir; Kapat düşüşü hızlandırır
+            if (jump)
+            {
+                Invoke("Kapat", 0.4f);
+                rb.AddForce(Vector3.up * 12, ForceMode2D.Impulse);
+                jump = false;
+            }
+
+            if (kayma)
+            {
+                return;
+            }
+
             float move = CF2Input.GetAxis("Horizontal") * Time.deltaTime * 150;
 
             if (anim.GetInteger("Vur") == 0)
@@ -378,7 +497,14 @@ public class ShadowKontrol : MonoBehaviour
                 anim.SetFloat("Speed", Mathf.Abs(move));
                 if (move * rb.velocity.x < maxSpeed)
                 {
-                    rb.AddForce(Vector2.right * move * moveForce);
+                    if (anim.GetBool("ileriJump"))
+                    {
+                        rb.AddForce(Vector2.right * move * moveForce * 2);
+                    }
+                    else
+                    {
+                        rb.AddForce(Vector2.right * move * moveForce);
+                    }
                 }
             }
 
@@ -497,5 +623,367 @@ public class ShadowKontrol : MonoBehaviour
         PlayerPrefs.SetInt("caniksir", toplamcanİksir);
         PlayerPrefs.SetInt("guciksir", toplamguciksir);
         PlayerPrefs.SetInt("Oz_Kilic", 0);
+        PlayerPrefs.SetInt("Oz_Yildiz", 0);
+        PlayerPrefs.SetInt("Oz_Simsek", 0);
+    }
+
+    void bgcolor()
+    {
+        bg1.color = bgbeyaz;
+        bg2.color = bgbeyaz;
+        bg3.color = bgbeyaz;
+    }
+
+    // Güç simgeleri hangi özel saldırıya yetecek güç olduğunu gösterir: 25, 50 ve 100
+    void colorKontrol()
+    {
+        efe1.color = guc >= 25 ? koyu : acik;
+        efe2.color = guc >= 50 ? koyu : acik;
+        efe3.color = guc >= 100 ? koyu : acik;
+        efe4.color = guc >= 25 ? koyu : acik;
+    }
+
+    void maviHesapla(float harcanan)
+    {
+        iksiranim.SetTrigger("guc");
+        guc -= harcanan;
+        GucImage.fillAmount = guc / 100;
+        colorKontrol();
+    }
+
+    /// <summary>
+    /// Special attacks need the player standing still, the game active, no other special running,
+    /// and enough power: 25, 50, 100 and 25.
+    /// </summary>
+    public void Effect_1_Buton()
+    {
+        if (guc >= 25 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            Invoke("bgcolor", 3);
+            bg1.color = bgsiyah;
+            bg2.color = bgsiyah;
+            bg3.color = bgsiyah;
+            GameObject obje = Instantiate(effect_1, effectPOS.position, Quaternion.identity);
+            obje.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width / 2, Screen.height / 2, Camera.main.nearClipPlane));
+            maviHesapla(25);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_2_Buton()
+    {
+        if (guc >= 50 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            Invoke("bgcolor", 2.5f);
+            bg1.color = bgsiyah;
+            bg2.color = bgsiyah;
+            bg3.color = bgsiyah;
+            GameObject obje = Instantiate(effect_2, effectPOS.position, Quaternion.identity);
+            obje.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width / 2, Screen.height / 2, Camera.main.nearClipPlane));
+            maviHesapla(50);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_3_Buton()
+    {
+        if (guc >= 100 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            ses.PlayOneShot(geneleffectSes);
+            Instantiate(effect_3, effectPOS.position, Quaternion.identity);
+            maviHesapla(100);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_4_Buton()
+    {
+        if (guc >= 25 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            ses.PlayOneShot(geneleffectSes);
+            Instantiate(effect_4, effectPOS.position, Quaternion.identity);
+            maviHesapla(25);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void OzelEffect_Kapat()
+    {
+        ozelEffext = false;
+    }
+
+    public void ozeleffectanim_Kapat()
+    {
+        anim.SetBool("ozeleffectacik", false);
+    }
+
+    /// <summary>
+    /// A health potion heals a quarter of the starting health, usable when health is more than 5
+    /// below it; a power potion adds 25 power, up to 100.
+    /// </summary>
+    public void caniksirButon()
+    {
+        if (toplamcanİksir > 0 && can < toplamCan - 5 && oyunaktif)
+        {
+            GameObject obje = Instantiate(CaniksirEffect, transform.position, Quaternion.identity);
+            obje.transform.parent = transform;
+            toplamcanİksir--;
+            CaniksirText.text = "" + toplamcanİksir;
+            can += toplamCan / 4;
+            CanSlider.value = can;
+            iksiranim.SetTrigger("can");
+        }
+    }
+
+    public void GuciksirButon()
+    {
+        if (toplamguciksir > 0 && guc < 95 && oyunaktif)
+        {
+            GameObject obje = Instantiate(GuciksirEffect, transform.position, Quaternion.identity);
+            obje.transform.parent = transform;
+            toplamguciksir--;
+            GuciksirText.text = "" + toplamguciksir;
+            guc += 25;
+            if (guc > 100)
+            {
+                guc = 100;
+            }
+            GucImage.fillAmount = guc / 100;
+            colorKontrol();
+            iksiranim.SetTrigger("guc");
+        }
+    }
+
+    public void kilicX2()
+    {
+        Oz_Kilic.SetActive(true);
+    }
+
+    /// <summary>
+    /// Throws ten stars, one every 0.05 s; the first starts the sound and the ten-second wait.
+    /// </summary>
+    public void KucukYildizAt()
+    {
+        if (atilanKucukYildizSayisi == 0)
+        {
+            ses.PlayOneShot(kyildizses);
+            yildizbekletmeAlani();
+        }
+
+        if (atilanKucukYildizSayisi < 10)
+        {
+            Instantiate(kucukyildiz, new Vector3(transform.position.x, Random.Range(transform.position.y + 0.1f, transform.position.y + 1f), transform.position.z), transform.rotation);
+            Invoke("KucukYildizAt", 0.05f);
+            atilanKucukYildizSayisi++;
+        }
+        else
+        {
+            atilanKucukYildizSayisi = 0;
+        }
+    }
+
+    void yildizbekletmeAlani()
+    {
+        if (KyildizBeklemeZamani < 10)
+        {
+            yildizAktif.SetActive(false);
+            yildizPasif.SetActive(true);
+            KyildizBeklemeZamani++;
+            yildizSlider.fillAmount = KyildizBeklemeZamani / 10f;
+            Invoke("yildizbekletmeAlani", 1);
+        }
+        else
+        {
+            KyildizBeklemeZamani = 0;
+            shine.SetActive(true);
+            yildizAktif.SetActive(true);
+            yildizPasif.SetActive(false);
+            yildizSlider.fillAmount = 0;
+            Invoke("shineKapat", 0.2f);
+        }
+    }
+
+    void shineKapat()
+    {
+        shine.SetActive(false);
+    }
+
+    public void PauseButton()
+    {
+        // Durdurulan zamanla dalgalar ve bekleyen Invoke'lar da durur
+        Time.timeScale = 0;
+        pauseMenu.SetActive(true);
+    }
+
+    public void PauseDevam_BT()
+    {
+        Time.timeScale = 1;
+        pauseMenu.SetActive(false);
+    }
+
+    public void PauseYeniden_BT()
+    {
+        Time.timeScale = 1;
+        pauseMenu.SetActive(false);
+        iksirHesapla();
+        Invoke("yenidenyukle", 1);
+    }
+
+    public void PauseAnamenu_BT()
+    {
+        Time.timeScale = 1;
+        pauseMenu.SetActive(false);
+        iksirHesapla();
+        Invoke("levelYukle", 1);
+    }
+
+    void yenidenyukle()
+    {
+        load.level = Application.loadedLevel;
+        load.ClickAsync();
+    }
+
+    void kaymaFalseET()
+    {
+        kayma = false;
+    }
+
+    // Kayma 15 birim ileri ya da geri, her adımda 0.6 birim
+    IEnumerator Kay()
+    {
+        anim.SetBool("Jump", false);
+        jump = false;
+        anim.SetTrigger("Kay");
+        if (transform.rotation.y == 0)
+        {
+            for (float i = Kayposx; i < KayposHesapla; i += 0.6f)
+            {
+                transform.position = new Vector2(i, transform.position.y);
+                yield return new WaitForSeconds(0.005f);
+            }
+        }
+        else
+        {
+            KayposHesapla = KayposHesapla - 30;
+            for (float i = Kayposx; i > KayposHesapla; i -= 0.6f)
+            {
+                transform.position = new Vector2(i, transform.position.y);
+                yield return new WaitForSeconds(0.005f);
+            }
+        }
+    }
+
+    public void jumpSesCal()
+    {
+        ses.PlayOneShot(jumpSes);
+    }
+
+    public void jumpAnimasyonBaslat()
+    {
+        if (!kayma)
+        {
+            anim.SetBool("Jump", true);
+        }
+    }
+
+    public void JumpanimFalse()
+    {
+        anim.SetBool("Jump", false);
+    }
+
+    public void JumpTrueOlsun()
+    {
+        if (!anim.GetBool("Attack") || !anim.GetBool("Attack2"))
+        {
+            jump = true;
+        }
+    }
+
+    void Kapat()
+    {
+        rb.gravityScale = 30;
+        Invoke("Gravity", 0.3f);
+    }
+
+    void Gravity()
+    {
+        rb.gravityScale = 1;
+    }
+
+    public void buyukVurKapa()
+    {
+        anim.SetBool("buyukvur", false);
+    }
+
+    void shakeAc()
+    {
+        shake = true;
+        cameraShake();
+        Invoke("shakeKapat", 1.5f);
+    }
+
+    public void buyukvurusicin_shake()
+    {
+        shake = true;
+        cameraShake();
+        Invoke("shakeKapat", 0.2f);
+    }
+
+    public void atak_1_Ses()
+    {
+        ses.PlayOneShot(atak1);
+    }
+
+    public void atak_2_Ses()
+    {
+        ses.PlayOneShot(atak2);
+    }
+
+    public void atak_3_Ses()
+    {
+        ses.PlayOneShot(atak3);
+    }
+
+    public void atak_4_Ses()
+    {
+        ses.PlayOneShot(atak4);
+    }
+
+    public void atak_5_Ses()
+    {
+        ses.PlayOneShot(atak5);
+    }
+
+    public void jumpDonme_Sescal()
+    {
+        ses.PlayOneShot(jumpdonme);
+    }
+
+    public void atakKapa2()
+    {
+        anim.SetBool("Attack2", false);
+    }
+
+    public void ileriEffectAc()
+    {
+        Instantiate(ileriEffect, Sword.transform.position, transform.rotation);
+    }
+
+    public void yukaridanEffectAc()
+    {
+        Invoke("shakeAc", 0.2f);
+        if (transform.localRotation.y == 0)
+        {
+            Instantiate(yukaridanEffect, new Vector2(transform.position.x + 2, transform.position.y), Quaternion.identity);
+        }
+        else
+        {
+            Instantiate(yukaridanEffect, new Vector2(transform.position.x, transform.position.y), Quaternion.identity);
+        }
+        Instantiate(yerdenFiskirma, new Vector2(transform.position.x, transform.position.y - 0.5f), Quaternion.identity);
     }
 }

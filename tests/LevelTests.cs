@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -86,17 +87,15 @@ public class LevelTests
     }
 
     [Fact]
-    public void DragonShootsBallsAtEnemies()
+    public void DragonShootsBallsThatDealItsAttack()
     {
-        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1), ("dragon", 1));
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1), ("dragon", 1), ("dragonatak", 7f));
         Assert.True(Play.Active("Dragon"));
-        Game.Wait(4f);
-        var ball = Game.Find("DragonBall(Clone)");
-        Assert.NotNull(ball);
-        var enemy = GameObject.FindWithTag("Dusman").transform;
-        float before = Vector3.Distance(ball.transform.position, enemy.position);
-        Game.Wait(0.2f);
-        Assert.True(Vector3.Distance(ball.transform.position, enemy.position) < before);
+        for (int i = 0; i < 400 && Game.Find("DragonBall(Clone)") == null; i++) Game.Frame();
+        var enemy = GameObject.FindWithTag("Dusman").GetComponent<EnemyControl>();
+        float before = enemy.can;
+        for (int i = 0; i < 120 && Game.Find("DragonBall(Clone)") != null; i++) Game.Frame();
+        Assert.Equal(before - 7f, enemy.can);
 
         Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
         Assert.False(Play.Active("Dragon"));
@@ -118,5 +117,69 @@ public class LevelTests
         Game.Wait(1f);
         Assert.True(Game.Find("EnemyControl2").transform.position.x < 8f);
         Assert.Empty(Game.Errors);
+    }
+}
+
+public class LevelControlTests
+{
+    static EnemyControl Nearest() => GameObject.FindGameObjectsWithTag("Dusman")
+        .OrderBy(e => Mathf.Abs(e.transform.position.x - Game.Find("Player").transform.position.x)).First().GetComponent<EnemyControl>();
+
+    [Fact]
+    public void PotionsSpecialsExtrasAndPauseWorkInTheLevel()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1), ("atak", 10f), ("defans", 20f), ("yildirimgucu", 5f), ("Oz_Yildiz", 1), ("Oz_Simsek", 1), ("Oz_Kilic", 1));
+        Assert.True(Play.Active("Player/Oz_Yildiz"));
+        Game.Wait(3f);
+        var health = Game.Get<UnityEngine.UI.Slider>("Player/CanSlider");
+        for (int i = 0; i < 300 && health.value >= 15f; i++)
+        {
+            var striker = Nearest().gameObject;
+            striker.SendMessage("coliderAc");
+            Game.Frame();
+            if (striker) striker.SendMessage("coliderKapa");
+            Game.Frame();
+        }
+        float hurt = health.value;
+        Game.Click("Player", "caniksirButon");
+        Assert.Equal(hurt + 5f, health.value);
+        Assert.Equal("1", Play.Text("Player/CaniksirText"));
+
+        Game.Click("Player", "Effect_1_Buton");
+        Game.Click("Player", "OzelEffect_Kapat");
+        Game.Click("Player", "Effect_3_Buton");
+        Assert.Equal(0.75f, Game.Get<UnityEngine.UI.Image>("Player/GucImage").fillAmount);
+        Game.Click("Player", "GuciksirButon");
+        var enemy = Nearest();
+        float before = enemy.can;
+        Game.Click("Player", "Effect_3_Buton");
+        Assert.Equal(before - 12f, enemy.can);
+        Game.Click("Player", "OzelEffect_Kapat");
+
+        Game.Click("Player", "PauseButton");
+        var at = Nearest().transform.position;
+        Game.Wait(2f);
+        Assert.Equal(at, Nearest().transform.position);
+        Game.Click("Player", "PauseDevam_BT");
+        Game.Wait(0.5f);
+        Assert.NotEqual(at, Nearest().transform.position);
+
+        Game.Click("Player", "PauseAnamenu_BT");
+        Game.Wait(1.2f);
+        Assert.Equal("Menu", Game.Scene);
+        Assert.Equal(0, Play.Int("Oz_Yildiz") + Play.Int("Oz_Simsek") + Play.Int("Oz_Kilic"));
+        Assert.Equal(1, Play.Int("caniksir"));
+        Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void ChapterRewardIsPaidOnce()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 5), ("atak", 1000f), ("bolum5", 1));
+        for (float t = 0; t < 200 && !Play.Active("Player/wingameMenu"); t += 0.1f)
+            Play.Swing();
+        Assert.True(Play.Active("Player/wingameMenu"));
+        Assert.False(Play.Active("BolumSonu/bolumsonu"));
+        Assert.Equal(1600, Play.Int("para"));
     }
 }

@@ -54,6 +54,7 @@ namespace UnityEngine
             destroyQueue.Clear();
             asyncLoads.Clear();
             Physics2D.contacts.Clear();
+            Physics2D.particleContacts.Clear();
             pendingScene = null;
             loadedScene = scene;
             loads++;

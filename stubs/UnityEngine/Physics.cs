@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's physics, plain: 2D bodies integrate their velocity with gravity and linear drag
 // and rest on top of the Ground layer's colliders; box colliders that overlap send trigger and collision
-// messages; 3D box colliders answer rays.
+// messages, and particle collisions where a particle system's box reaches; 3D box colliders answer rays.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -67,6 +67,7 @@ namespace UnityEngine
     public static class Physics2D
     {
         internal static readonly HashSet<(Collider2D, Collider2D)> contacts = new HashSet<(Collider2D, Collider2D)>();
+        internal static readonly HashSet<(Collider2D, Collider2D)> particleContacts = new HashSet<(Collider2D, Collider2D)>();
         static readonly HashSet<(int, int)> ignored = new HashSet<(int, int)>();
 
         public static void IgnoreLayerCollision(int a, int b, bool ignore)
@@ -123,6 +124,21 @@ namespace UnityEngine
                 if (p.Item1 && p.Item2 && (p.Item1.isTrigger || p.Item2.isTrigger)) Send(p, "OnTriggerExit2D");
             contacts.Clear();
             contacts.UnionWith(now);
+
+            // A particle system's particles reach as far as its object's box; each collider they come to gets
+            // OnParticleCollision, as does the system.
+            var hits = new HashSet<(Collider2D, Collider2D)>();
+            foreach (var a in cols.Where(c => c.GetComponent<ParticleSystem>() != null))
+                foreach (var b in cols)
+                    if (b.gameObject != a.gameObject && !b.isTrigger && !ignored.Contains((a.gameObject.layer, b.gameObject.layer)) && Overlap(a.Box(), b.Box()))
+                        hits.Add((a, b));
+            foreach (var (a, b) in hits.Where(h => !particleContacts.Contains(h)).ToArray())
+            {
+                Deliver(a, b, "OnParticleCollision");
+                Deliver(b, a, "OnParticleCollision");
+            }
+            particleContacts.Clear();
+            particleContacts.UnionWith(hits);
         }
 
         // A body that was on or above a ground's top before this step does not sink into it.
@@ -154,7 +170,7 @@ namespace UnityEngine
         static void Deliver(Collider2D self, Collider2D other, string message)
         {
             if (!self || !other || !self.gameObject.activeInHierarchy) return;
-            object arg = message == "OnCollisionEnter2D" ? new Collision2D { collider = other } : (object)other;
+            object arg = message == "OnCollisionEnter2D" ? new Collision2D { collider = other } : message == "OnParticleCollision" ? other.gameObject : (object)other;
             foreach (var mb in self.gameObject.components.OfType<MonoBehaviour>().ToArray())
                 if (!mb.destroyed) EngineLoop.Call(mb, message, arg);
         }
