@@ -19,6 +19,7 @@ namespace Host
             var kontrol = Hero(typeof(ShadowKontrol_multi), typeof(trigerCandusPlayerMulti)).GetComponent<ShadowKontrol_multi>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];
+            Specials(kontrol, typeof(destroy_multi), typeof(trigerCandusMulti));
 
             var rakip = Obj("Multi", typeof(Multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
             rakip.transform.position = new Vector3(8, 0, 0);
@@ -30,7 +31,15 @@ namespace Host
             multi.PlayerBakmaSikligi = 0.5f;
             multi.saldiriZamanAraligi = 1;
             multi.kiliclar = new Sprite[16];
-            multi.kanEffect = new[] { Timed("kanEffect", 1) };
+            multi.kanEffect = new[] { Timed("kanEffect", 1, typeof(destroy_multi)) };
+            // The opponent's specials, stars and forward wave hurt the player.
+            foreach (var name in new[] { "effect_1", "effect_2", "effect_3", "effect_4", "kucukyildiz", "ileriEffect" })
+            {
+                var hit = Hit(name, name.StartsWith("effect") ? 30 : 1, EnemyAttack, typeof(destroy_multi), typeof(playerDetect_multi));
+                if (!name.StartsWith("effect")) Mover(hit, -0.3f);
+                typeof(Multi).GetField(name).SetValue(multi, hit);
+            }
+            multi.GuciksirEffect = Timed("GuciksirEffect", 1, typeof(destroy_multi));
             foreach (var name in new[] { "yukarislash", "altaslash", "duzslash" })
             {
                 var slash = Child(rakip, name, typeof(playerDetect_multi));

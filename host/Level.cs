@@ -51,26 +51,42 @@ namespace Host
             return player;
         }
 
-        static GameObject Timed(string name, float seconds)
+        // A prefab that its remover (destroy, destroyZindan or destroy_multi) takes away after the given seconds.
+        static GameObject Timed(string name, float seconds, Type remover = null)
         {
-            var p = Prefab(name, typeof(destroy));
-            p.GetComponent<destroy>().DestroyTime = seconds;
+            remover ??= typeof(destroy);
+            var p = Prefab(name, remover);
+            remover.GetField("DestroyTime").SetValue(p.GetComponent(remover), seconds);
             return p;
         }
 
-        // A prefab that hurts the other side: a hit script on a trigger box, removed after a second.
-        static GameObject Hit(string name, float size, params Type[] scripts)
+        // A prefab that hurts the other side: hit scripts on a trigger box of that side's layer, removed after a second.
+        static GameObject Hit(string name, float size, int layer, Type remover, params Type[] scripts)
         {
-            var p = Timed(name, 1);
+            var p = Timed(name, 1, remover);
             foreach (var t in scripts) p.AddComponent(t);
-            Box(p, size, size, true, PlayerAttack);
+            Box(p, size, size, true, layer);
             return p;
         }
 
-        // What flies forward in the thrower's facing: a star or a wave.
-        static GameObject Mover(GameObject p)
+        // The four specials, in the order of the Menu's effect upgrades (spear, sword, lightning, fire), each
+        // carrying its upgrade's flag on the hit script.
+        static void Specials(object owner, Type remover, Type hit)
         {
-            p.AddComponent<transformer>().pos = new Vector3(0.3f, 0, 0);
+            string[] flags = { "mizrak", "kilic", "yildirim", "alev" };
+            for (int i = 0; i < flags.Length; i++)
+            {
+                var effect = Hit("effect_" + (i + 1), 30, PlayerAttack, remover, hit);
+                hit.GetField(flags[i]).SetValue(effect.GetComponent(hit), true);
+                owner.GetType().GetField("effect_" + (i + 1)).SetValue(owner, effect);
+            }
+        }
+
+        // What flies forward in the thrower's facing: a star or a wave. The hero faces right at rotation 0, the
+        // duel's opponent left.
+        static GameObject Mover(GameObject p, float speed = 0.3f)
+        {
+            p.AddComponent<transformer>().pos = new Vector3(speed, 0, 0);
             return p;
         }
 
@@ -111,18 +127,11 @@ namespace Host
             kontrol.bgbeyaz = kontrol.koyu = Color.white;
             kontrol.bgsiyah = Color.black;
             kontrol.acik = new Color(0.5f, 0.5f, 0.5f);
-            // The specials, in the order of the Menu's effect upgrades: spear, sword, lightning, fire.
-            string[] flags = { "mizrak", "kilic", "yildirim", "alev" };
-            for (int i = 0; i < flags.Length; i++)
-            {
-                var effect = Hit("effect_" + (i + 1), 30, typeof(trigerCandus));
-                typeof(trigerCandus).GetField(flags[i]).SetValue(effect.GetComponent<trigerCandus>(), true);
-                typeof(ShadowKontrol).GetField("effect_" + (i + 1)).SetValue(kontrol, effect);
-            }
-            kontrol.kucukyildiz = Mover(Hit("kucukyildiz", 0.5f, typeof(Attack)));
-            kontrol.ileriEffect = Mover(Hit("ileriEffect", 2, typeof(trigerCandus)));
-            kontrol.yukaridanEffect = Hit("yukaridanEffect", 4, typeof(trigerCandus));
-            kontrol.yerdenFiskirma = Hit("yerdenFiskirma", 3, typeof(ParticleSystem), typeof(coliderCandus));
+            Specials(kontrol, typeof(destroy), typeof(trigerCandus));
+            kontrol.kucukyildiz = Mover(Hit("kucukyildiz", 0.5f, PlayerAttack, null, typeof(Attack)));
+            kontrol.ileriEffect = Mover(Hit("ileriEffect", 2, PlayerAttack, null, typeof(trigerCandus)));
+            kontrol.yukaridanEffect = Hit("yukaridanEffect", 4, PlayerAttack, null, typeof(trigerCandus));
+            kontrol.yerdenFiskirma = Hit("yerdenFiskirma", 3, PlayerAttack, null, typeof(ParticleSystem), typeof(coliderCandus));
             kontrol.CaniksirEffect = Timed("CaniksirEffect", 1);
             kontrol.GuciksirEffect = Timed("GuciksirEffect", 1);
             kontrol.pauseMenu = Hidden(player, "pauseMenu");

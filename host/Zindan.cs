@@ -1,3 +1,4 @@
+using System;
 using UnityEngine;
 using UnityEngine.UI;
 
@@ -6,20 +7,9 @@ namespace Host
     // The dungeon (3): the hero, the card pick and the spider waves.
     public static partial class Scenes
     {
-        static GameObject ZindanTimed(string name, float seconds)
-        {
-            var p = Prefab(name, typeof(destroyZindan));
-            p.GetComponent<destroyZindan>().DestroyTime = seconds;
-            return p;
-        }
+        static GameObject ZindanTimed(string name, float seconds) => Timed(name, seconds, typeof(destroyZindan));
 
-        static GameObject Special(string name)
-        {
-            var p = ZindanTimed(name, 1);
-            p.AddComponent<trigerCandusZindan>();
-            Box(p, 30, 10, true, PlayerAttack);
-            return p;
-        }
+        static GameObject ZindanHit(string name, float size, params Type[] scripts) => Hit(name, size, PlayerAttack, typeof(destroyZindan), scripts);
 
         static GameObject Spider(string name, GameObject[] hayalet, GameObject kan)
         {
@@ -46,14 +36,11 @@ namespace Host
             hero.silahimg = new Sprite[16];
             hero.HitClip = new AudioClip[1];
             hero.playerhit = new AudioClip[1];
-            hero.effect_1 = Special("effect_1");
-            hero.effect_2 = Special("effect_2");
-            hero.effect_3 = Special("effect_3");
-            hero.effect_4 = Special("effect_4");
-            hero.ileriEffect = ZindanTimed("ileriEffect", 1);
-            hero.yukaridanEffect = ZindanTimed("yukaridanEffect", 1);
-            hero.yerdenFiskirma = ZindanTimed("yerdenFiskirma", 1);
-            hero.kucukyildiz = ZindanTimed("kucukyildiz", 1);
+            Specials(hero, typeof(destroyZindan), typeof(trigerCandusZindan));
+            hero.ileriEffect = Mover(ZindanHit("ileriEffect", 2, typeof(trigerCandusZindan)));
+            hero.yukaridanEffect = ZindanHit("yukaridanEffect", 4, typeof(trigerCandusZindan));
+            hero.yerdenFiskirma = ZindanHit("yerdenFiskirma", 3, typeof(ParticleSystem), typeof(coliderCandusZindan));
+            hero.kucukyildiz = Mover(ZindanHit("kucukyildiz", 0.5f, typeof(trigerCandusZindan)));
             hero.kazanmaEffect = ZindanTimed("kazanmaEffect", 1);
             hero.CaniksirEffect = ZindanTimed("CaniksirEffect", 1);
             hero.GuciksirEffect = ZindanTimed("GuciksirEffect", 1);

@@ -26,6 +26,15 @@ public class ShadowKontrol_multi : MonoBehaviour
     public Multi dusman;//sonuç menüsü rakibin üzerinde
     public static int dusmanOlum;
     public ParticleSystem hitOBJ;
+    float guc = 100f;
+    public Image GucImage;
+    bool ozelEffext;
+    public AudioClip geneleffectSes;
+    public Transform effectPOS;
+    public GameObject effect_1;
+    public GameObject effect_2;
+    public GameObject effect_3;
+    public GameObject effect_4;
 
     void Start()
     {
@@ -42,6 +51,8 @@ public class ShadowKontrol_multi : MonoBehaviour
         ses.volume = PlayerPrefs.GetFloat("sfxseskac");
         ataksay = 1;
         shake = false;
+        ozelEffext = false;
+        GucImage.fillAmount = guc / 100;
     }
 
     void Awake()
@@ -280,4 +291,68 @@ public class ShadowKontrol_multi : MonoBehaviour
         shakeAcZiplamaicin();
     }
 
+
+    void maviHesapla(float harcanan)
+    {
+        guc -= harcanan;
+        GucImage.fillAmount = guc / 100;
+    }
+
+    /// <summary>
+    /// Special attacks need the player standing still, the duel on, no other special running,
+    /// and enough power: 25, 50, 100 and 25.
+    /// </summary>
+    public void Effect_1_Buton()
+    {
+        if (guc >= 25 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            GameObject obje = Instantiate(effect_1, effectPOS.position, Quaternion.identity);
+            obje.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width / 2, Screen.height / 2, Camera.main.nearClipPlane));
+            maviHesapla(25);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_2_Buton()
+    {
+        if (guc >= 50 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            GameObject obje = Instantiate(effect_2, effectPOS.position, Quaternion.identity);
+            obje.transform.position = Camera.main.ScreenToWorldPoint(new Vector3(Screen.width / 2, Screen.height / 2, Camera.main.nearClipPlane));
+            maviHesapla(50);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_3_Buton()
+    {
+        if (guc >= 100 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            ses.PlayOneShot(geneleffectSes);
+            Instantiate(effect_3, effectPOS.position, Quaternion.identity);
+            maviHesapla(100);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void Effect_4_Buton()
+    {
+        if (guc >= 25 && oyunaktif && !ozelEffext && anim.GetFloat("Speed") == 0)
+        {
+            ses.PlayOneShot(geneleffectSes);
+            Instantiate(effect_4, effectPOS.position, Quaternion.identity);
+            maviHesapla(25);
+            anim.SetBool("ozeleffectacik", true);
+            ozelEffext = true;
+        }
+    }
+
+    public void OzelEffect_Kapat()
+    {
+        ozelEffext = false;
+        anim.SetBool("ozeleffectacik", false);
+    }
 }

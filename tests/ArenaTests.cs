@@ -100,6 +100,28 @@ public class ArenaTests
     }
 
     [Fact]
+    public void SpecialsOfBothSidesHurt()
+    {
+        Play.Seeded("Multi", ("playername", "Kahraman"), ("dusmanname", "bender"), ("atak", 10f), ("mizrakgucu", 4f), ("defans", 1000f));
+        Game.Wait(4f);
+        var rakip = Game.Get<Multi>("Multi");
+        float before = rakip.can;
+        Game.Click("Player", "Effect_1_Buton");
+        Assert.Equal(before - 11f, rakip.can);
+
+        var health = Game.Get<UnityEngine.UI.Slider>("Player/CanSlider");
+        foreach (var move in new[] { "KucukYildizAt", "Effect_2_Buton" })
+        {
+            float hp = health.value;
+            Game.Click("Multi", move);
+            Game.Wait(1f);
+            Assert.True(health.value < hp);
+        }
+        Game.Wait(1f);
+        Assert.Null(Game.Find("kucukyildiz(Clone)"));
+    }
+
+    [Fact]
     public void OfflineDuelRefundsTheEntryAndReturnsToTheMenu()
     {
         Game.Start(seed: 1, offline: true);

@@ -1,3 +1,4 @@
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -86,5 +87,29 @@ public class ZindanTests
         Game.Click("Player", "Effect_1_Buton");
         Assert.Equal(0.85f, Game.Get<UnityEngine.UI.Image>("Player/GucImage").fillAmount, 3);
         Assert.NotNull(Game.Find("effect_1(Clone)"));
+    }
+
+    [Fact]
+    public void SpecialsAddTheirUpgradeAndStarsAndParticlesHitSpiders()
+    {
+        Play.Seeded("Zindan", ("tutorial", 1), ("atak", 10f), ("kilicgucu", 3f));
+        PickCard();
+        Game.Wait(3f);
+        var spider = GameObject.FindWithTag("Dusman").GetComponent<EnemyControlZindan>();
+        float before = spider.can;
+        Game.Click("Player", "Effect_2_Buton");
+        Assert.Equal(before - 10f, spider.can);
+        Game.Click("Player", "OzelEffect_Kapat");
+
+        // Ten stars of 70 % of atak; the eruption's particles deal atak on top of the wave's 70 %.
+        foreach (var (move, effect, damage) in new[] { ("KucukYildizAt", "kucukyildiz(Clone)", 70f), ("yukaridanEffectAc", "yerdenFiskirma(Clone)", 17f) })
+        {
+            var spiders = GameObject.FindGameObjectsWithTag("Dusman").Select(g => g.GetComponent<EnemyControlZindan>()).ToList();
+            var was = spiders.Select(e => e.can).ToList();
+            Game.Click("Player", move);
+            Assert.NotNull(Game.Find(effect));
+            Game.Wait(1f);
+            Assert.Contains(spiders, e => was[spiders.IndexOf(e)] - e.can == damage);
+        }
     }
 }
