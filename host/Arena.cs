@@ -33,12 +33,10 @@ namespace Host
             multi.kiliclar = new Sprite[16];
             multi.kanEffect = new[] { Timed("kanEffect", 1, typeof(destroy_multi)) };
             // The opponent's specials, stars and forward wave hurt the player.
-            foreach (var name in new[] { "effect_1", "effect_2", "effect_3", "effect_4", "kucukyildiz", "ileriEffect" })
-            {
-                var hit = Hit(name, name.StartsWith("effect") ? 30 : 1, EnemyAttack, typeof(destroy_multi), typeof(playerDetect_multi));
-                if (!name.StartsWith("effect")) Mover(hit, -0.3f);
-                typeof(Multi).GetField(name).SetValue(multi, hit);
-            }
+            foreach (var name in new[] { "effect_1", "effect_2", "effect_3", "effect_4" })
+                typeof(Multi).GetField(name).SetValue(multi, Hit(name, 30, EnemyAttack, typeof(destroy_multi), typeof(playerDetect_multi)));
+            foreach (var name in new[] { "kucukyildiz", "ileriEffect" })
+                typeof(Multi).GetField(name).SetValue(multi, Mover(Hit(name, 1, EnemyAttack, typeof(destroy_multi), typeof(playerDetect_multi)), -0.3f));
             multi.GuciksirEffect = Timed("GuciksirEffect", 1, typeof(destroy_multi));
             foreach (var name in new[] { "yukarislash", "altaslash", "duzslash" })
             {

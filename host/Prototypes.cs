@@ -79,11 +79,12 @@ namespace Host
             {
                 var fog = g.GetComponent<fogAnim>();
                 fog.speed = -0.1f; fog.destroy = -10; fog.include = 10;
-                foreach (var name in new[] { "f", "f1", "f2", "f3", "f4" })
+                string[] names = { "f", "f1", "f2", "f3", "f4" };
+                for (int i = 0; i < names.Length; i++)
                 {
-                    var part = Child(g, name);
-                    part.transform.localPosition = new Vector3(-8 + 4 * (name.Length == 1 ? 0 : name[1] - '0'), 0, 0);
-                    typeof(fogAnim).GetField(name).SetValue(fog, part);
+                    var part = Child(g, names[i]);
+                    part.transform.localPosition = new Vector3(-8 + 4 * i, 0, 0);
+                    typeof(fogAnim).GetField(names[i]).SetValue(fog, part);
                 }
             },
             ["scale_object"] = g => g.GetComponent<scale_object>().Scale_Degeri = 0.01f,

@@ -101,7 +101,6 @@ namespace UnityEngine
                             Rest(rb, rb.velocity.y * dt, grounds);
                         }
 
-            cols = Live();
             var now = new HashSet<(Collider2D, Collider2D)>();
             for (int i = 0; i < cols.Length; i++)
                 for (int j = i + 1; j < cols.Length; j++)
@@ -150,8 +149,8 @@ namespace UnityEngine
                 foreach (var ground in grounds)
                 {
                     var (min, max) = c.Box();
-                    var top = ground.Box().max;
-                    if (ground.attachedRigidbody == rb || min.x > top.x || ground.Box().min.x > max.x) continue;
+                    var (low, top) = ground.Box();
+                    if (ground.attachedRigidbody == rb || min.x > top.x || low.x > max.x) continue;
                     if (min.y < top.y && min.y - moved >= top.y - 0.01f)
                     {
                         rb.transform.position += new Vector3(0, top.y - min.y, 0);
