@@ -16,15 +16,18 @@ namespace Host
         static void Multi()
         {
             Ground();
-            var kontrol = Hero(typeof(ShadowKontrol_multi), typeof(trigerCandusPlayerMulti)).GetComponent<ShadowKontrol_multi>();
+            var kontrol = Hero(typeof(ShadowKontrol_multi), typeof(trigerCandusPlayerMulti), typeof(destroy_multi)).GetComponent<ShadowKontrol_multi>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];
             Specials(kontrol, typeof(destroy_multi), typeof(trigerCandusMulti));
 
             var rakip = Obj("Multi", typeof(Multi), typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
             rakip.transform.position = new Vector3(8, 0, 0);
+            rakip.GetComponent<Rigidbody2D>().drag = 5;
             Box(rakip, 1, 2, false, EnemyLayer);
             var multi = rakip.GetComponent<Multi>();
+            multi.kazandıysaobj = Hidden(rakip, "kazandıysaobj");
+            multi.kaybettiyseobj = Hidden(rakip, "kaybettiyseobj");
             multi.Speed = 3;
             multi.movex = -1;
             multi.saldiriMesafesi = 2;

@@ -39,14 +39,18 @@ namespace Host
             Box(g, 400, 1, false, GroundLayer);
         }
 
-        // The Player-tagged hero with its controller, and the sword hit-box that the attack clip switches on.
-        static GameObject Hero(Type controller, Type sword)
+        // The Player-tagged hero with its controller, and the sword hit-box that the attack clip switches on; its
+        // critical banner sits outside it, and the critical effect is taken away by the scene's remover.
+        static GameObject Hero(Type controller, Type sword, Type remover)
         {
             var player = Obj("Player", controller, typeof(Rigidbody2D), typeof(Animator), typeof(AudioSource));
             player.tag = "Player";
             player.GetComponent<Rigidbody2D>().drag = 5;
             Box(player, 1, 2, false, PlayerLayer);
-            Box(Child(player, "Sword", sword), 8, 3, true, PlayerAttack);
+            var hit = Child(player, "Sword", sword);
+            Box(hit, 8, 3, true, PlayerAttack);
+            sword.GetField("kritikcanvas").SetValue(hit.GetComponent(sword), Child(player, "kritikcanvas"));
+            sword.GetField("kritikobj").SetValue(hit.GetComponent(sword), Timed("kritikobj", 1, remover));
             Child(player, "groundCheck").transform.localPosition = new Vector3(0, -1.5f, 0);
             return player;
         }
@@ -69,11 +73,11 @@ namespace Host
             return p;
         }
 
-        // The four specials, in the order of the Menu's effect upgrades (spear, sword, lightning, fire), each
-        // carrying its upgrade's flag on the hit script.
+        // The four specials, in the order the duel's opponent pairs its moves with the buttons (lightning, fire,
+        // sword, spear), each carrying its upgrade's flag on the hit script.
         static void Specials(object owner, Type remover, Type hit)
         {
-            string[] flags = { "mizrak", "kilic", "yildirim", "alev" };
+            string[] flags = { "yildirim", "alev", "kilic", "mizrak" };
             for (int i = 0; i < flags.Length; i++)
             {
                 var effect = Hit("effect_" + (i + 1), 30, PlayerAttack, remover, hit);
@@ -119,7 +123,7 @@ namespace Host
         static void Level()
         {
             Ground();
-            var player = Hero(typeof(ShadowKontrol), typeof(trigerCandusPlayer));
+            var player = Hero(typeof(ShadowKontrol), typeof(trigerCandusPlayer), typeof(destroy));
             var kontrol = player.GetComponent<ShadowKontrol>();
             kontrol.HitClip = new AudioClip[1];
             kontrol.playerhit = new AudioClip[1];

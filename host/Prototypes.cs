@@ -50,7 +50,7 @@ namespace Host
             {
                 g.AddComponent<BoxCollider2D>().size = new Vector2(1, 3);
                 g.AddComponent<Animator>();
-                g.AddComponent<Rigidbody2D>();
+                g.AddComponent<Rigidbody2D>().drag = 5;
                 g.AddComponent<AudioSource>();
                 Child(g, "groundCheck").transform.localPosition = new Vector3(0, -2, 0);
                 g.GetComponent<Warrior>().Effect = Prefabs("Effect", 8);
@@ -58,7 +58,7 @@ namespace Host
             ["WarriorControl"] = g =>
             {
                 g.AddComponent<BoxCollider2D>().size = new Vector2(1, 3);
-                g.AddComponent<Rigidbody2D>();
+                g.AddComponent<Rigidbody2D>().drag = 5;
                 var w = g.GetComponent<WarriorControl>();
                 w.groundCheck = Child(g, "groundCheck").transform;
                 w.groundCheck.localPosition = new Vector3(0, -2, 0);

@@ -136,8 +136,11 @@ namespace Host
             menu.Settings = Child(menu.gameObject, "Settings");
             Obj("sanalPazar", typeof(sanalPazar), typeof(AudioSource)).GetComponent<sanalPazar>().player = menu.player;
             Obj("IAPManager", typeof(IAPManager));
-            Obj("swordManager", typeof(swordManager), typeof(AudioSource));
-            Obj("effectUpgrade", typeof(effectUpgrade), typeof(AudioSource));
+            var sword = Obj("swordManager", typeof(swordManager), typeof(AudioSource)).GetComponent<swordManager>();
+            sword.yetersizkaynak = Hidden(sword.gameObject, "yetersizkaynak");
+            sword.kristalile_SatinAl = Hidden(sword.gameObject, "kristalile_SatinAl");
+            var upgrade = Obj("effectUpgrade", typeof(effectUpgrade), typeof(AudioSource)).GetComponent<effectUpgrade>();
+            upgrade.marketegonder = Hidden(upgrade.gameObject, "marketegonder");
             var developer = Obj("developer", typeof(developer)).GetComponent<developer>();
             developer.menu = Child(developer.gameObject, "menu");
             var gecici = Obj("gecicideveloper", typeof(gecicideveloper)).GetComponent<gecicideveloper>();
@@ -150,7 +153,8 @@ namespace Host
             foreach (var (unit, amount) in new[] { ("coins", 300), ("crystals", 2), ("coins", 800), ("crystals", 3), ("coins", 1500), ("crystals", 6), ("coins", 5000), ("crystals", 10) })
                 daily.rewards.Add(new LanleRex.Reward { unit = unit, reward = amount });
             Obj("TimedRewards", typeof(LanleRex.TimedRewards)).GetComponent<LanleRex.TimedRewards>().rewards.Add(new LanleRex.Reward { unit = "coins", reward = 100 });
-            Obj("IntegrationDailyRewards", typeof(IntegrationDailyRewards));
+            var dailyUI = Obj("IntegrationDailyRewards", typeof(IntegrationDailyRewards)).GetComponent<IntegrationDailyRewards>();
+            dailyUI.dailyCanvas = Hidden(dailyUI.gameObject, "dailyCanvas");
             Obj("IntegrationTimedRewards", typeof(IntegrationTimedRewards));
         }
 

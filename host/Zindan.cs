@@ -30,7 +30,7 @@ namespace Host
 
         static void Zindan()
         {
-            var player = Hero(typeof(ShadowKontrolZindan), typeof(trigerCandusZindanPlayer));
+            var player = Hero(typeof(ShadowKontrolZindan), typeof(trigerCandusZindanPlayer), typeof(destroyZindan));
             var hero = player.GetComponent<ShadowKontrolZindan>();
             hero.Sword = player.transform.Find("Sword").gameObject;
             hero.silahimg = new Sprite[16];
@@ -44,6 +44,13 @@ namespace Host
             hero.kazanmaEffect = ZindanTimed("kazanmaEffect", 1);
             hero.CaniksirEffect = ZindanTimed("CaniksirEffect", 1);
             hero.GuciksirEffect = ZindanTimed("GuciksirEffect", 1);
+            hero.bgbeyaz = hero.koyu = Color.white;
+            hero.bgsiyah = Color.black;
+            hero.acik = new Color(0.5f, 0.5f, 0.5f);
+            hero.pauseMenu = Hidden(player, "pauseMenu");
+            // The sword card's and the bought extras swing with the sword.
+            Box(hero.Oz_simsek = Child(hero.Sword, "Oz_simsek", typeof(trigerCandusZindan)), 8, 3, true, PlayerAttack);
+            Box(hero.Oz_Kilic = Child(hero.Sword, "Oz_Kilic", typeof(trigerCandusZindan)), 8, 3, true, PlayerAttack);
 
             Camera();
             Ground();
@@ -58,6 +65,7 @@ namespace Host
             zindan.pos[0].position = new Vector3(10, 0, 0);
             zindan.pos[1].position = new Vector3(-10, 0, 0);
             var toz = Prefab("Toz", typeof(extraToziksir));
+            Box(toz, 1, 1, true, ItemLayer);
             var kan = ZindanTimed("kanEffect", 1);
             zindan.Spider = Spider("Spider", new[] { toz }, kan);
             zindan.SpiderBoss = Spider("SpiderBoss", new[] { toz }, kan);

@@ -65,6 +65,7 @@ public class ArenaTests
         Play.Seeded("Multi", ("playername", "Kahraman"), ("dusmanname", "bender"), ("Liste", 100000), ("atak", 1000f));
         Assert.Equal("3", Play.Text("Multi/timer"));
         Game.Wait(4f);
+        Assert.False(Play.Active("Multi/kazandıysaobj") || Play.Active("Multi/kaybettiyseobj"));
         for (int i = 0; i < 300 && Play.Int("para") == 1500; i++)
             Play.Swing();
         Assert.Equal(6500, Play.Int("para"));
@@ -102,7 +103,7 @@ public class ArenaTests
     [Fact]
     public void SpecialsOfBothSidesHurt()
     {
-        Play.Seeded("Multi", ("playername", "Kahraman"), ("dusmanname", "bender"), ("atak", 10f), ("mizrakgucu", 4f), ("defans", 1000f));
+        Play.Seeded("Multi", ("playername", "Kahraman"), ("dusmanname", "bender"), ("atak", 10f), ("yildirimgucu", 4f), ("defans", 1000f));
         Game.Wait(4f);
         var rakip = Game.Get<Multi>("Multi");
         float before = rakip.can;

@@ -28,6 +28,7 @@ public class BlacksmithTests
 
         // Short of coins, with crystals: the crystal panel, then the confirm.
         PlayerPrefs.SetInt("para", 1000);
+        Assert.False(Play.Active("swordManager/kristalile_SatinAl"));
         Game.Click("swordManager", "YUKSELT_s1");
         Assert.True(Play.Active("swordManager/kristalile_SatinAl"));
         Assert.Equal("2", Play.Text("swordManager/dusulecekKristalText"));
@@ -36,6 +37,7 @@ public class BlacksmithTests
         Assert.Equal(3, Play.Int("kristal"));
         Assert.Equal(0, Play.Int("para"));
 
+        Assert.False(Play.Active("swordManager/yetersizkaynak"));
         Game.Click("swordManager", "Al_buton_s3");
         Assert.True(Play.Active("swordManager/yetersizkaynak"));
         Assert.Equal(0, Play.Int("s3"));
@@ -50,6 +52,7 @@ public class BlacksmithTests
         Assert.Equal(0.11f, Play.Float("alevgucu"), 4);
         Assert.Equal("2", Play.Text("effectUpgrade/alev_level_text"));
         Assert.Equal("2", Play.Text("MenuManager/kristalText"));
+        Assert.False(Play.Active("effectUpgrade/marketegonder"));
         Game.Click("effectUpgrade", "Buton_mizrak_yukselt");
         Assert.True(Play.Active("effectUpgrade/marketegonder"));
         Assert.Equal(1, Play.Int("mizraklevel"));

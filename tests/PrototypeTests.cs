@@ -27,6 +27,12 @@ public class PrototypeTests
         Game.Wait(0.5f);
         Assert.True(warrior.transform.position.x < 8f);
         Assert.Equal(-0.25f, warrior.transform.localScale.x);
+        // Let go, it stops within a second.
+        Game.Command("axis Horizontal 0");
+        Game.Wait(1f);
+        float x = warrior.transform.position.x;
+        Game.Wait(0.5f);
+        Assert.Equal(x, warrior.transform.position.x, 1);
 
         Game.Load("player_control");
         Game.Key(KeyCode.Keypad2);

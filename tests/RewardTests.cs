@@ -9,6 +9,9 @@ public class RewardTests
     public void DailyRewardPaysOnceADayAndMovesOnToTheNextDay()
     {
         Play.Seeded("Menu", ("tutorial", 1));
+        Assert.False(Play.Active("IntegrationDailyRewards/dailyCanvas"));
+        Game.Click("IntegrationDailyRewards", "dailyAc");
+        Assert.True(Play.Active("IntegrationDailyRewards/dailyCanvas"));
         Game.Click("DailyRewards", "ClaimPrize");
         Assert.Equal(1800, Play.Int("para"));
         Assert.Equal("1800", Play.Text("MenuManager/paratext"));

@@ -30,7 +30,9 @@ public class ZindanTests
         Assert.True(Play.Active("ZindanKontrol/kartlar"));
         Assert.Equal(0, ShadowKontrolZindan.dusmanOlum);
 
+        Assert.False(Play.Active("Player/pauseMenu"));
         Game.Click("Player", "PauseButton");
+        Assert.True(Play.Active("Player/pauseMenu"));
         Assert.Equal(0f, Time.timeScale);
         Game.Click("Player", "PauseAnamenu_BT");
         Assert.Equal(6, Play.Int("kristal"));
@@ -92,14 +94,18 @@ public class ZindanTests
     [Fact]
     public void SpecialsAddTheirUpgradeAndStarsAndParticlesHitSpiders()
     {
-        Play.Seeded("Zindan", ("tutorial", 1), ("atak", 10f), ("kilicgucu", 3f));
+        Play.Seeded("Zindan", ("tutorial", 1), ("atak", 10f), ("mizrakgucu", 3f));
         PickCard();
         Game.Wait(3f);
         var spider = GameObject.FindWithTag("Dusman").GetComponent<EnemyControlZindan>();
         float before = spider.can;
-        Game.Click("Player", "Effect_2_Buton");
+        Game.Click("Player", "Effect_4_Buton");
         Assert.Equal(before - 10f, spider.can);
         Game.Click("Player", "OzelEffect_Kapat");
+        // The power card halves the costs: 15 and 50 leave 35, enough for the first special, not the third.
+        Game.Click("Player", "Effect_3_Buton");
+        Game.Click("Player", "OzelEffect_Kapat");
+        Assert.NotEqual(Game.Get<UnityEngine.UI.Image>("Player/efe1").color, Game.Get<UnityEngine.UI.Image>("Player/efe3").color);
 
         // Ten stars of 70 % of atak; the eruption's particles deal atak on top of the wave's 70 %.
         foreach (var (move, effect, damage) in new[] { ("KucukYildizAt", "kucukyildiz(Clone)", 70f), ("yukaridanEffectAc", "yerdenFiskirma(Clone)", 17f) })
@@ -111,5 +117,12 @@ public class ZindanTests
             Game.Wait(1f);
             Assert.Contains(spiders, e => was[spiders.IndexOf(e)] - e.can == damage);
         }
+
+        // The sword card's extra swings with the sword: 70 % of atak on top of the sword's atak.
+        Game.Click("Player", "kilicX2");
+        var near = GameObject.FindGameObjectsWithTag("Dusman").Select(g => g.GetComponent<EnemyControlZindan>()).ToList();
+        var had = near.Select(e => e.can).ToList();
+        Play.Swing();
+        Assert.Contains(near, e => had[near.IndexOf(e)] - e.can == 17f);
     }
 }
