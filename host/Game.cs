@@ -31,6 +31,7 @@ namespace Host
             Application.internetReachability = offline ? NetworkReachability.NotReachable : NetworkReachability.ReachableViaLocalAreaNetwork;
             Application.systemLanguage = Enum.Parse<SystemLanguage>(language, true);
             Input.axes.Clear();
+            Input.mousePosition = Vector3.zero;
             EngineLoop.errors.Clear();
             if (prefsFile != null) PlayerPrefs.Load(prefsFile);
             else { PlayerPrefs.values.Clear(); PlayerPrefs.file = null; }
@@ -111,6 +112,8 @@ namespace Host
                 if (image != null && image.sprite != null) line += " sprite=" + image.sprite.name;
                 var audio = g.GetComponent<AudioSource>();
                 if (audio != null && audio.volume != 1f) line += " volume=" + F(audio.volume);
+                var collider = g.GetComponent<Collider2D>();
+                if (collider != null && !collider.enabled) line += " collider=off";
                 var light = g.GetComponent<Light>();
                 if (light != null && light.intensity != 1f) line += " intensity=" + F(light.intensity);
                 var anim = g.GetComponent<Animator>();

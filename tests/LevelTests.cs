@@ -79,11 +79,21 @@ public class LevelTests
         Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
         Assert.Equal("2", Play.Text("Player/CaniksirText"));
         var drop = Game.Get<canavarYukle>("canavarYukle").yaratik[0].GetComponent<EnemyControl>().odul[0];
-        UnityEngine.Object.Instantiate(drop, Game.Find("Player").transform.position + new Vector3(0, 3, 0), Quaternion.identity);
-        Game.Wait(2.1f);
+        var at = Game.Find("Player").transform.position;
+        UnityEngine.Object.Instantiate(drop, at + new Vector3(3, 0, 0), Quaternion.identity);
+        UnityEngine.Object.Instantiate(drop, at + new Vector3(-3, 0, 0), Quaternion.identity);
+        Game.Wait(0.5f);
+        // Pointed at, a drop is picked up at once; the other waits its 2 s.
+        var pointer = Camera.main.WorldToScreenPoint(Game.Find("extraCaniksir(Clone)").transform.position);
+        Game.Command("mouse " + (int)pointer.x + " " + (int)pointer.y);
+        Game.Frame();
         Assert.Equal("3", Play.Text("Player/CaniksirText"));
+        Assert.NotNull(Game.Find("alinmaEfect(Clone)"));
+        Assert.NotNull(Game.Find("extraCaniksir(Clone)"));
+        Game.Wait(1.6f);
+        Assert.Equal("4", Play.Text("Player/CaniksirText"));
         Fight(() => Play.Active("Player/wingameMenu"));
-        Assert.Equal(3, Play.Int("caniksir"));
+        Assert.Equal(4, Play.Int("caniksir"));
     }
 
     [Fact]
@@ -152,7 +162,7 @@ public class LevelControlTests
         Game.Click("Player", "GuciksirButon");
         var enemy = Nearest();
         float before = enemy.can;
-        Game.Click("Player", "Effect_3_Buton");
+        Game.Click("Player", "Effect_1_Buton");
         Assert.Equal(before - 12f, enemy.can);
         Game.Click("Player", "OzelEffect_Kapat");
 

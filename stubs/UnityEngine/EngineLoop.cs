@@ -288,6 +288,8 @@ namespace UnityEngine
                 Broadcast("FixedUpdate");
                 Physics2D.Step(Time.deltaTime);
             }
+            var camera = Camera.main;
+            if (camera != null) Physics2D.MouseOver(camera.ScreenToWorldPoint(Input.mousePosition));
             Broadcast("Update");
             RunInvokes();
             foreach (var co in coroutines.ToArray())

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine's physics, plain: 2D bodies integrate their velocity with gravity and linear drag
 // and rest on top of the Ground layer's colliders; box colliders that overlap send trigger and collision
-// messages, and particle collisions where a particle system's box reaches; 3D box colliders answer rays.
+// messages, and particle collisions where a particle system's box reaches; a collider under the mouse pointer
+// sends OnMouseOver; 3D box colliders answer rays.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -158,6 +159,14 @@ namespace UnityEngine
                     }
                 }
             }
+        }
+
+        // Each frame, the scripts of an object whose collider lies under the pointer's world point get OnMouseOver.
+        internal static void MouseOver(Vector2 point)
+        {
+            foreach (var g in Live().Where(c => Overlap(c.Box(), (point, point))).Select(c => c.gameObject).Distinct().ToArray())
+                foreach (var mb in g.components.OfType<MonoBehaviour>().ToArray())
+                    if (!mb.destroyed) EngineLoop.Call(mb, "OnMouseOver", null);
         }
 
         static void Send((Collider2D a, Collider2D b) p, string message)
