@@ -107,22 +107,26 @@ public class ZindanTests
         Game.Click("Player", "OzelEffect_Kapat");
         Assert.NotEqual(Game.Get<UnityEngine.UI.Image>("Player/efe1").color, Game.Get<UnityEngine.UI.Image>("Player/efe3").color);
 
-        // Ten stars of 70 % of atak; the eruption's particles deal atak on top of the wave's 70 %.
-        foreach (var (move, effect, damage) in new[] { ("KucukYildizAt", "kucukyildiz(Clone)", 70f), ("yukaridanEffectAc", "yerdenFiskirma(Clone)", 17f) })
+        // Some spider loses exactly the damage while the hit runs.
+        void Hurts(float damage, System.Action hit)
         {
             var spiders = GameObject.FindGameObjectsWithTag("Dusman").Select(g => g.GetComponent<EnemyControlZindan>()).ToList();
             var was = spiders.Select(e => e.can).ToList();
-            Game.Click("Player", move);
-            Assert.NotNull(Game.Find(effect));
-            Game.Wait(1f);
+            hit();
             Assert.Contains(spiders, e => was[spiders.IndexOf(e)] - e.can == damage);
         }
 
+        // Ten stars of 70 % of atak; the eruption's particles deal atak on top of the wave's 70 %.
+        foreach (var (move, effect, damage) in new[] { ("KucukYildizAt", "kucukyildiz(Clone)", 70f), ("yukaridanEffectAc", "yerdenFiskirma(Clone)", 17f) })
+            Hurts(damage, () =>
+            {
+                Game.Click("Player", move);
+                Assert.NotNull(Game.Find(effect));
+                Game.Wait(1f);
+            });
+
         // The sword card's extra swings with the sword: 70 % of atak on top of the sword's atak.
         Game.Click("Player", "kilicX2");
-        var near = GameObject.FindGameObjectsWithTag("Dusman").Select(g => g.GetComponent<EnemyControlZindan>()).ToList();
-        var had = near.Select(e => e.can).ToList();
-        Play.Swing();
-        Assert.Contains(near, e => had[near.IndexOf(e)] - e.can == 17f);
+        Hurts(17f, Play.Swing);
     }
 }
