@@ -138,7 +138,11 @@ public class Canver : MonoBehaviour
             }
             // Repeats every PlayerBakmaSikligi seconds. The chain ends once canli is false.
             Invoke("takipKontrol", PlayerBakmaSikligi);
-            caneklemeac();
+            // One heal chain at a time; caneklemeac reschedules itself while in range.
+            if (!IsInvoking("caneklemeac"))
+            {
+                caneklemeac();
+            }
         }
     
       
@@ -173,7 +177,7 @@ public class Canver : MonoBehaviour
             Instantiate(kanEffect[iEffect], kanyeri, Quaternion.identity);
             Invoke("colorBlack", 0.2f);
             canSlider.value = can;
-            DamagePopUp.ShowMessage("-20", transform.position);
+            DamagePopUp.ShowMessage("-" + candus, transform.position);
             int hasar = Random.Range(20, 30);
 
 

@@ -22,11 +22,13 @@ public class DamagePopUp : MonoBehaviour
 
     void Start()
     {
-        // Integer Random.Range excludes the maximum, so the shown number is 2 to 14.
+        // Integer Random.Range excludes the maximum, so secim is 2 to 14.
         secim = Random.Range(2, 15);
         cameraHold = Camera.main;
 
         screenPointPosition = cameraHold.WorldToScreenPoint(position);
+        // Screen y grows upward from the bottom, GUI y downward from the top.
+        screenPointPosition.y = Screen.height - screenPointPosition.y;
         // Picks 0 to 3; 2 sets no colour and keeps whatever the skin last held.
         renksec = Random.Range(0, 4);
     }
@@ -71,7 +73,7 @@ public class DamagePopUp : MonoBehaviour
 
         GUILayout.BeginHorizontal();
 
-        GUILayout.Label("-" + secim);
+        GUILayout.Label(text);
 
         GUILayout.EndHorizontal();
 

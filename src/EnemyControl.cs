@@ -32,7 +32,7 @@ public class EnemyControl : MonoBehaviour
     bool takip;
     bool canli;
     Vector3 ilerlemePos;
-    public static bool ilerlet;
+    public bool ilerlet;
     float yVelocity;
     public Slider canSlider;
     int bolum;
@@ -210,7 +210,7 @@ public class EnemyControl : MonoBehaviour
             {
                 takip = false;
                 // The guard stops a second attack loop from being started while one is already
-                // running.
+                // running; leaving the range cancels the pending one.
                 if (!saldiriZaman)
                 {
                     if (buyucu)
@@ -230,6 +230,8 @@ public class EnemyControl : MonoBehaviour
             else
             {
                 saldiriZaman = false;
+                CancelInvoke("saldiriZamani");
+                CancelInvoke("saldiriZamani_buyucu");
                 takip = true;
                 anim.SetBool("attack", false);
                 anim.SetBool("walk", true);
@@ -322,8 +324,8 @@ public class EnemyControl : MonoBehaviour
             
              Invoke("colorBlack", 0.2f);
             canSlider.value = can;
-                  // The popup always shows "-20", whatever candus was.
-                  DamagePopUp.ShowMessage("-20", transform.position);
+                  // The popup shows the damage taken.
+                  DamagePopUp.ShowMessage("-" + candus, transform.position);
             int hasarAraligi = Random.Range(20, 30);
 
             // Death is checked after the slider update, so the bar is then forced to 0 rather than
@@ -339,8 +341,6 @@ public class EnemyControl : MonoBehaviour
     public void solaKay()
     {
         ilerlemePos.x = transform.position.x - 2;
-        // ilerlet is static, so a push on one enemy switches every EnemyControl into sliding mode
-        // until it is cleared.
         ilerlet = true;
     }
     public void sagaKay()
@@ -362,8 +362,11 @@ public class EnemyControl : MonoBehaviour
                 float xx = transform.position.x;
                 xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
-                // A new 0.5 second timer is queued on every physics step while sliding.
-                Invoke("ilerletdurdur", 0.5f);
+                // One 0.5 second timer ends the slide.
+                if (!IsInvoking("ilerletdurdur"))
+                {
+                    Invoke("ilerletdurdur", 0.5f);
+                }
             }
             if (!ilerlet)
             {

@@ -23,7 +23,7 @@ public class EnemyControl2 : MonoBehaviour
     bool takip;
     bool canli;
     Vector3 ilerlemePos;
-    public static bool ilerlet;
+    public bool ilerlet;
     float yVelocity;
     Vector2 Rot = Vector2.zero;
     // Start is called before the first frame update
@@ -156,7 +156,10 @@ public class EnemyControl2 : MonoBehaviour
                 float xx = transform.position.x;
                 xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
-                Invoke("ilerletdurdur", 0.5f);
+                if (!IsInvoking("ilerletdurdur"))
+                {
+                    Invoke("ilerletdurdur", 0.5f);
+                }
             }
             if (!ilerlet)
             {

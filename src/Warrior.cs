@@ -93,6 +93,10 @@ public class Warrior : MonoBehaviour {
     }
     void Update()
     {
+        // The press is read every frame, as a frame may run no physics step; the jump itself is
+        // applied in FixedUpdate.
+        if(CF2Input.GetButtonDown("Jump") && grounded)
+            jump = true;
         // During a lunge, x eases toward ilerlemePos.x with 0.2s smoothing until ilerlemedurdur
         // clears the flag.
         if(ilerlemevar)
@@ -100,7 +104,10 @@ public class Warrior : MonoBehaviour {
             float newX;
             newX = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
             transform.position = new Vector3(newX, transform.position.y, transform.position.z);
-            Invoke("ilerlemedurdur", 1);
+            if (!IsInvoking("ilerlemedurdur"))
+            {
+                Invoke("ilerlemedurdur", 1);
+            }
         }
       if (CF2Input.GetKey(KeyCode.Mouse0))
         {
@@ -115,7 +122,10 @@ public class Warrior : MonoBehaviour {
                 {
                     if (!ilerlemevar)
                     {
-                        EnemyControl.ilerlet = true;
+                        foreach (EnemyControl dusman in FindObjectsOfType<EnemyControl>())
+                        {
+                            dusman.ilerlet = true;
+                        }
                         Vector3 boyut= transform.localScale;
                         if (boyut.x > 0)
                         {
@@ -212,8 +222,6 @@ public class Warrior : MonoBehaviour {
         grounded = Physics2D.Linecast(transform.position, groundCheck.position, 1 << LayerMask.NameToLayer("Ground"));
 
 		// Cache the horizontal input.
-		if(CF2Input.GetButtonDown("Jump") && grounded)
-			jump = true;
         // Inside FixedUpdate, deltaTime is the fixed step. At 0.02, full input gives h = 1 × 0.02
         // × 150 = 3.
         float h=CF2Input.GetAxis("Horizontal")*Time.deltaTime*150;

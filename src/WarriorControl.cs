@@ -27,6 +27,9 @@ public class WarriorControl : MonoBehaviour {
     }
     void Update()
     {
+        // The press is read every frame, as a frame may run no physics step.
+        if(Input.GetButtonDown("Jump") && grounded)
+            jump = true;
         Debug.Log("max effect say" + maxEffextSay);
         Debug.Log("effect" + effectSec);
         if (Input.GetKeyDown(KeyCode.Z))
@@ -36,7 +39,6 @@ public class WarriorControl : MonoBehaviour {
             {
                 effectSec = 0;
                 GameObject eslikeyFx = (GameObject)Instantiate(Effect[effectSec], EffectPoint.transform.position, Effect[effectSec].transform.rotation);
-                effectSec++;
             }
             else
             {
@@ -53,9 +55,6 @@ public class WarriorControl : MonoBehaviour {
 		float h = Input.GetAxis("Horizontal")*Time.deltaTime*150;
 		
 		grounded = Physics2D.Linecast(transform.position, groundCheck.position, 1 << LayerMask.NameToLayer("Ground"));
-
-		if(Input.GetButtonDown("Jump") && grounded)
-			jump = true;
 
 		// If the warriors is changing direction (H has a different sign to velocity.x) or hasn't reached maxSpeed...
 		if(h * GetComponent<Rigidbody2D>().velocity.x < maxSpeed)

@@ -19,9 +19,9 @@ public class bl_RandomBot : MonoBehaviour
 
     void RandomBot()
     {
-        // The Vector2 becomes (x, y, 0), so the offset lies in the x/y plane, up to Radius (50)
-        // units away.
-        Vector3 point = UnityEngine.Random.insideUnitCircle * Radius;
+        // The offset lies in the ground's x/z plane, up to Radius (50) units away.
+        Vector2 yon = UnityEngine.Random.insideUnitCircle * Radius;
+        Vector3 point = new Vector3(yon.x, 0, yon.y);
 
         point += base.transform.position;
         NavMeshHit hit;

@@ -60,6 +60,10 @@ public class LevelTests
     public void TenthLevelWinShowsTheChapterRewardAndLevelsUp()
     {
         Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 10), ("atak", 1000f), ("olanExp", 28), ("Oz_Gold", 1));
+        // The archer's attack clip fires an arrow.
+        for (int i = 0; i < 1200 && !(Game.Find("EnemyOkcu(Clone)") is GameObject okcu && okcu.GetComponent<Animator>().GetBool("attack")); i++) Game.Frame();
+        Game.Click("EnemyOkcu(Clone)", "OKcikar");
+        Assert.NotNull(Game.Find("Ok(Clone)"));
         Fight(() => Play.Active("Player/wingameMenu"));
         Assert.True(Play.Active("BolumSonu/bolumsonu"));
         Assert.Equal("1000", Play.Text("BolumSonu/para"));
@@ -125,7 +129,14 @@ public class LevelTests
 
         Game.Load("EnemyControl2");
         Game.Wait(1f);
-        Assert.True(Game.Find("EnemyControl2").transform.position.x < 8f);
+        var older = Game.Find("EnemyControl2").transform;
+        Assert.True(older.position.x < 8f);
+        // A pushed enemy slides on while another one comes in.
+        float x = older.position.x;
+        older.gameObject.SendMessage("sagaKay");
+        UnityEngine.Object.Instantiate(older.gameObject, new Vector3(12, 0, 0), Quaternion.identity);
+        Game.Wait(0.4f);
+        Assert.True(older.position.x > x + 1f);
         Assert.Empty(Game.Errors);
     }
 }
@@ -165,6 +176,11 @@ public class LevelControlTests
         Game.Click("Player", "Effect_1_Buton");
         Assert.Equal(before - 12f, enemy.can);
         Game.Click("Player", "OzelEffect_Kapat");
+        // The popup shows the damage, drawn where the enemy stands: below the screen's middle.
+        Assert.Equal("-12", GUILayout.label);
+        Assert.True(GUILayout.area.y > Screen.height / 2f);
+
+        Play.PushLeavesTheOthersWalking(Nearest().gameObject, "solaKay", 0.5f);
 
         Game.Click("Player", "PauseButton");
         var at = Nearest().transform.position;
@@ -180,6 +196,34 @@ public class LevelControlTests
         Assert.Equal(0, Play.Int("Oz_Yildiz") + Play.Int("Oz_Simsek") + Play.Int("Oz_Kilic"));
         Assert.Equal(1, Play.Int("caniksir"));
         Assert.Empty(Game.Errors);
+    }
+
+    [Fact]
+    public void EnemyKeepsOneAttackBeatAfterThePlayerStepsOutAndBack()
+    {
+        Play.Seeded("Bolum", ("tutorial", 1), ("bolum", 1));
+        var player = Game.Find("Player").transform;
+        EnemyControl e = null;
+        for (int i = 0; i < 600 && e == null; i++)
+        {
+            Game.Frame();
+            e = GameObject.FindGameObjectsWithTag("Dusman").Select(g => g.GetComponent<EnemyControl>()).FirstOrDefault(x => x.GetComponent<Animator>().GetBool("attack"));
+        }
+        float side = Mathf.Sign(e.transform.position.x - player.position.x);
+        Game.Command("axis Horizontal " + (-side));
+        Game.Wait(0.5f);
+        Game.Command("axis Horizontal " + side);
+        Game.Wait(0.4f);
+        Game.Command("axis Horizontal 0");
+        // Each attack the enemy starts is ended as its clip does; one every 1.5 s.
+        int attacks = 0;
+        var anim = e.GetComponent<Animator>();
+        for (int i = 0; i < 240; i++)
+        {
+            Game.Frame();
+            if (anim.GetBool("attack")) { attacks++; anim.SetBool("attack", false); }
+        }
+        Assert.Equal(3, attacks);
     }
 
     [Fact]

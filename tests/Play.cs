@@ -1,3 +1,4 @@
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -29,6 +30,18 @@ static class Play
         Game.Wait(0.05f);
         Game.Command("off Player/Sword");
         Game.Wait(0.05f);
+    }
+
+    // A push (solaKay or sagaKay) slides only the enemy pushed: the one farthest from the player keeps walking at it,
+    // more than `walked` in 0.3 s.
+    public static void PushLeavesTheOthersWalking(GameObject pushed, string push, float walked)
+    {
+        var player = Game.Find("Player").transform;
+        var far = GameObject.FindGameObjectsWithTag("Dusman").OrderBy(e => Mathf.Abs(e.transform.position.x - player.position.x)).Last().transform;
+        float gap = Mathf.Abs(far.position.x - player.position.x);
+        pushed.SendMessage(push);
+        Game.Wait(0.3f);
+        Assert.True(Mathf.Abs(far.position.x - player.position.x) < gap - walked);
     }
 
     public static int Int(string key) => PlayerPrefs.GetInt(key);

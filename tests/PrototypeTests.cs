@@ -1,3 +1,4 @@
+using System.Linq;
 using Host;
 using UnityEngine;
 using Xunit;
@@ -44,6 +45,11 @@ public class PrototypeTests
         Game.Load("WarriorControl");
         Game.Key(KeyCode.Z);
         Assert.NotNull(Game.Find("Effect1(Clone)"));
+        // Z goes round all three effects.
+        Game.Key(KeyCode.Z);
+        Game.Key(KeyCode.Z);
+        Game.Key(KeyCode.Z);
+        Assert.Equal(2, UnityEngine.Object.FindObjectsOfType<Transform>().Count(t => t.name == "Effect1(Clone)"));
         Game.Command("axis Horizontal -1");
         Game.Wait(0.2f);
         Assert.Equal(0.25f, Game.Find("WarriorControl").transform.localScale.x);
@@ -100,6 +106,9 @@ public class PrototypeTests
         Game.Load("bl_RandomBot");
         Game.Wait(1f);
         Assert.NotEqual(8f, Game.Find("bl_RandomBot").transform.position.x);
+        // It wanders over the ground, across z as well as x, at its height.
+        Assert.NotEqual(0f, Game.Find("bl_RandomBot").transform.position.z);
+        Assert.Equal(0f, Game.Find("bl_RandomBot").transform.position.y);
 
         Game.Load("bl_CreateItemExample");
         Game.Command("mouse 1000 100");

@@ -90,12 +90,15 @@ namespace UnityEngine
         public static void DrawTexture(Rect position, Texture image) { }
     }
 
+    // Keeps the last area and label it is given, draws nothing.
     public static class GUILayout
     {
-        public static void BeginArea(Rect r) { }
+        public static Rect area;
+        public static string label;
+        public static void BeginArea(Rect r) { area = r; }
         public static void EndArea() { }
         public static void BeginHorizontal() { }
         public static void EndHorizontal() { }
-        public static void Label(string text) { }
+        public static void Label(string text) { label = text; }
     }
 }

@@ -32,6 +32,7 @@ namespace UnityEngine
         public static Object Instantiate(Object original, Vector3 position, Quaternion rotation) => EngineLoop.Clone(original, position, rotation);
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object => (T)EngineLoop.Clone(original, position, rotation);
 
+        public static T[] FindObjectsOfType<T>() where T : Component => EngineLoop.sceneObjects.Where(g => !g.destroyed && g.activeInHierarchy).Select(g => g.GetComponent<T>()).Where(c => c != null).ToArray();
         public static void Destroy(Object obj) => Destroy(obj, 0f);
         public static void Destroy(Object obj, float t)
         {
@@ -188,6 +189,7 @@ namespace UnityEngine
             set => localRot = parentT == null ? value : Quaternion.Inverse(parentT.rotation) * value;
         }
         public Vector3 eulerAngles { get => rotation.eulerAngles; set => rotation = Quaternion.Euler(value); }
+        public Vector3 localEulerAngles => localRot.eulerAngles;
         public Vector3 position
         {
             get => parentT == null ? localPos : parentT.TransformPoint(localPos);
