@@ -26,7 +26,7 @@ public class EnemyControlZindan : MonoBehaviour
     bool takip;
     bool canli;
     Vector3 ilerlemePos;
-    public static bool ilerlet;
+    public bool ilerlet;
     float yVelocity;
     public Slider canSlider;
     int bolum;
@@ -197,7 +197,7 @@ public class EnemyControlZindan : MonoBehaviour
             }
             Invoke("colorBlack", 0.2f);
             canSlider.value = can;
-              DamagePopUp.ShowMessage("-20", transform.position);
+              DamagePopUp.ShowMessage("-" + candus, transform.position);
             int hasarAraligi = Random.Range(20, 30);
 
             if (can <= 0)
@@ -233,7 +233,10 @@ public class EnemyControlZindan : MonoBehaviour
                 float xx = transform.position.x;
                 xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
-                Invoke("ilerletdurdur", 0.5f);
+                if (!IsInvoking("ilerletdurdur"))
+                {
+                    Invoke("ilerletdurdur", 0.5f);
+                }
             }
             if (!ilerlet)
             {

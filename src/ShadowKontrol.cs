@@ -211,9 +211,9 @@ public class ShadowKontrol : MonoBehaviour
 
     public void canDusur(float eksilt)
     {
-        // Damage always lands while health is above zero; death is checked only on the next hit
-        // after health reaches zero or below.
-        if (can > 0)
+        // Damage lands while it leaves health above zero; a hit that brings it to zero or below
+        // kills.
+        if (can - eksilt > 0)
         {
             can -= eksilt;
             CanSlider.value = can;

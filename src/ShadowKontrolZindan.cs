@@ -421,15 +421,15 @@ void Start () {
 
     public void canDusur(float eksilt)
     {
-        // Damage always lands while health is above zero; death is checked only on the next hit
-        // after health reaches zero or below.
-        if (can > 0)
+        // Damage lands while it leaves health above zero; a hit that brings it to zero or below
+        // kills.
+        if (can - eksilt > 0)
         {
             can -= eksilt;
             CanSlider.value = can;
             
             // The hit flash, particles and sound play only when the player stands still and is not
-            // attacking. The damage popup shows for every hit.
+            // attacking. The damage popup shows for every hit the player survives.
             if (!anim.GetBool("Attack") && !anim.GetBool("Attack2") && anim.GetFloat("Speed") == 0)
             {
                 hitOBJ.GetComponent<ParticleSystem>().Play();
@@ -782,20 +782,20 @@ void Start () {
             // 46.örümcek 3.katta kalacak
             if (PlayerPrefs.GetInt("tutorial") == 1)
             {
-                // Each step checks both the exact kill count and the current etap, so it fires
-                // only once; if dusmanOlum skips past 15, 30 or 46, the step never fires.
-                if (dusmanOlum == 15 && etap == 1)
+                // Each step checks both the kill count and the current etap, so it fires only
+                // once, even if dusmanOlum has passed 15, 30 or 46 unseen.
+                if (dusmanOlum >= 15 && etap == 1)
                 {
                     etap = 2;
                     zindancont.CanavarlarcikmayaBaslasin();
                 }
 
-                if (dusmanOlum == 30 && etap == 2)
+                if (dusmanOlum >= 30 && etap == 2)
                 {
                     etap = 3;
                     zindancont.CanavarlarcikmayaBaslasin();
                 }
-                if (dusmanOlum == 46 && etap == 3)
+                if (dusmanOlum >= 46 && etap == 3)
                 {
                     // etap becomes 5, not 4, so none of the three checks can match again while
                     // playerWin waits for its one-second Invoke.
@@ -805,18 +805,18 @@ void Start () {
             }
             else
             {
-                if (dusmanOlum == 15 && etap == 1)
+                if (dusmanOlum >= 15 && etap == 1)
                 {
                     etap = 2;
                     zindancont.CanavarlarcikmayaBaslasin();
                 }
 
-                if (dusmanOlum == 30 && etap == 2)
+                if (dusmanOlum >= 30 && etap == 2)
                 {
                     etap = 3;
                     zindancont.CanavarlarcikmayaBaslasin();
                 }
-                if (dusmanOlum == 46 && etap == 3)
+                if (dusmanOlum >= 46 && etap == 3)
                 {
                     etap = 5;
                     Invoke("playerWin", 1);
@@ -1199,9 +1199,8 @@ void Start () {
     public void DusenTozEkleme()
     {
         kazandigiToz ++;
-        // The in-game counter shows the crystal count, not kazandigiToz, so picking up dust does
-        // not change it.
-        TozSayisiTextOyunici.text = "" + ciktigikatsayisi; 
+        // The in-game counter shows the dust picked up in this run.
+        TozSayisiTextOyunici.text = "" + kazandigiToz; 
     }
 
     public void DusenCanİksirEkleme()

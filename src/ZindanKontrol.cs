@@ -202,6 +202,10 @@ public class ZindanKontrol : MonoBehaviour {
 	/// Each branch clears secimkac first, so only one branch runs per press.
 	/// </summary>
 	private void secim(){
+		// A card already picked is being revealed; a second pick waits for the next floor.
+		if (IsInvoking ("anakartAcim")) {
+			return;
+		}
 		if (secimkac == 1) {
 			secimkac = 0;
 			anim.SetBool ("kart1", true);
@@ -252,7 +256,7 @@ public class ZindanKontrol : MonoBehaviour {
 		ozelliklerikapa ();
 
 		devamButon.SetActive (false);
-		anakartust.transform.localRotation = Quaternion.Euler(anakartust.transform.localRotation.x,0,anakartust.transform.localRotation.z);
+		anakartust.transform.localRotation = Quaternion.Euler(anakartust.transform.localEulerAngles.x,0,anakartust.transform.localEulerAngles.z);
 
 		// Next group starts two seconds after continue.
 		Invoke ("GrupCikmayaBasla", 2f);

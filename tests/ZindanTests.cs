@@ -56,7 +56,9 @@ public class ZindanTests
         Game.Wait(2.1f);
         int dust = Game.Get<ShadowKontrolZindan>("Player").kazandigiToz;
         Assert.True(dust >= 2);
-        for (int i = 0; i < 600 && Play.Active("Player/pausebutonobj") && Game.Find("Player").GetComponent<Animator>().GetBool("Die") == false; i++)
+        // The hit that takes the last health kills at once.
+        var health = Game.Get<UnityEngine.UI.Slider>("Player/CanSlider");
+        for (int i = 0; i < 600 && health.value > 0 && Game.Find("Player").GetComponent<Animator>().GetBool("Die") == false; i++)
         {
             var spider = GameObject.FindWithTag("Dusman");
             if (spider == null) { Game.Frame(); continue; }
@@ -83,8 +85,12 @@ public class ZindanTests
         Play.Seeded("Zindan", ("tutorial", 1));
         Game.Wait(1.1f);
         Game.Click("ZindanKontrol", "kart3_BT");
+        // A second card picked while the first turns grants nothing more.
+        Game.Click("ZindanKontrol", "kart1_BT");
         Game.Wait(1.6f);
         Assert.True(Play.Active("ZindanKontrol/Ex_guc"));
+        var bonuses = new[] { "Ex_Hp", "Ex_kilic", "Ex_guc", "Ex_enemyatak", "Ex_atakgucu", "Ex_defans", "Ex_guciksir", "Ex_caniksir", "Ex_dusukatak", "Ex_dusukhp" };
+        Assert.Single(bonuses, b => Play.Active("ZindanKontrol/" + b));
         Game.Click("ZindanKontrol", "devamButon_BT");
         Game.Click("Player", "Effect_1_Buton");
         Assert.Equal(0.85f, Game.Get<UnityEngine.UI.Image>("Player/GucImage").fillAmount, 3);
@@ -106,6 +112,9 @@ public class ZindanTests
         Game.Click("Player", "Effect_3_Buton");
         Game.Click("Player", "OzelEffect_Kapat");
         Assert.NotEqual(Game.Get<UnityEngine.UI.Image>("Player/efe1").color, Game.Get<UnityEngine.UI.Image>("Player/efe3").color);
+
+        Game.Frame();
+        Play.PushLeavesTheOthersWalking(spider.gameObject, "sagaKay", 1f);
 
         // Some spider loses exactly the damage while the hit runs.
         void Hurts(float damage, System.Action hit)
