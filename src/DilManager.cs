@@ -310,7 +310,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "Not enouhgt money";
         kristalileal = "Pay with crystal";
         hayvanuyari = "Required Lv. 10";
-        zindanuyari = "Required Lv. 10";
+        zindanuyari = "Required Lv. 15";
         orumcekzindani = "Spider's dungeon";
         zindanagir = "Start";
         envanter = "Inventory";
@@ -460,8 +460,7 @@ public class DilManager : MonoBehaviour {
         uyari = "Сообщение";
         yeterlimiktardayok = "Недостаточно средств";
         kristalileal = "Оплатить кристаллами";
-        // Unlike most of the non-Turkish sets, these two warnings state levels 10 and 15, the same
-        // as the Turkish text. The others say level 10 for both.
+        // These two warnings state levels 10 and 15, the same as the Turkish text.
         hayvanuyari = "Чтобы активировать Дракона нужно пройти 10 уровней.";
         zindanuyari = "Для открытия Темницы пауков нужно пройти 15 уровней.";
         orumcekzindani = "Темница пауков";
@@ -614,7 +613,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "Dinheiro insuficiente";
         kristalileal = "Pagar com cristal";
         hayvanuyari = "Obrigatório Lv. 10";
-        zindanuyari = "Obrigatório Lv. 10";
+        zindanuyari = "Obrigatório Lv. 15";
         orumcekzindani = "Masmorra de aranha";
         zindanagir = "Começar";
         envanter = "Inventário";
@@ -767,7 +766,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "お金が足りない";
         kristalileal = "クリスタルで支払う";
         hayvanuyari = "必要なレベル。 10";
-        zindanuyari = "必要なレベル。 10";
+        zindanuyari = "必要なレベル。 15";
         orumcekzindani = "スパイダーズのダンジョン";
         zindanagir = "開始";
         envanter = "目録";
@@ -918,7 +917,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "Nicht genug Geld";
         kristalileal = "Mit Kristall bezahlen";
         hayvanuyari = "Erforderliche Lvl. 10";
-        zindanuyari = "Erforderliche Lvl. 10";
+        zindanuyari = "Erforderliche Lvl. 15";
         orumcekzindani = "Spinnenkerker";
         zindanagir = "Anfang";
         envanter = "Inventar";
@@ -1068,7 +1067,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "Dinero insuficiente";
         kristalileal = "Pagar con cristal";
         hayvanuyari = "Lvl requerido. 10";
-        zindanuyari = "Lvl requerido. 10";
+        zindanuyari = "Lvl requerido. 15";
         orumcekzindani = "Mazmorra de araña";
         zindanagir = "comienzo";
         envanter = "Inventario";
@@ -1219,7 +1218,7 @@ public class DilManager : MonoBehaviour {
         yeterlimiktardayok = "돈이 충분치 않다";
         kristalileal = "크리스탈로 지불";
         hayvanuyari = "요구 레벨 10";
-        zindanuyari = "요구 레벨 10";
+        zindanuyari = "요구 레벨 15";
         orumcekzindani = "거미의 지하 감옥";
         zindanagir = "스타트";
         envanter = "목록";

@@ -1074,7 +1074,7 @@ public void Hikaye_BT()
 			// with 500 coins leaves 700 short, which is allowed with at least 1 crystal.
 			float eksik = dusulecek - PlayerPrefs.GetInt("para");
 			float sahip = PlayerPrefs.GetInt("kristal")*1000;
-			if(sahip > eksik)
+			if(sahip >= eksik)
 			{
 				KristalileDevam((int)dusulecek);
 			}else{
@@ -1103,7 +1103,7 @@ public void Hikaye_BT()
 		}else{
 			float eksik = dusulecek - PlayerPrefs.GetInt("para");
 			float sahip = PlayerPrefs.GetInt("kristal")*1000;
-			if(sahip > eksik)
+			if(sahip >= eksik)
 			{
 				KristalileDevam((int)dusulecek);
 			}else{
@@ -1227,7 +1227,7 @@ public void Hikaye_BT()
 		}else{
 			float eksik = dusulecek - PlayerPrefs.GetInt("para");
 			float sahip = PlayerPrefs.GetInt("kristal")*1000;
-			if(sahip > eksik)
+			if(sahip >= eksik)
 			{
 				KristalileDevam((int)dusulecek);
 			}else{

@@ -384,8 +384,8 @@ public class Multi : MonoBehaviour
             }
             Invoke("colorBlack", 0.2f);
             canSlider.value = can;
-            // The popup always reads "-20", whatever damage was passed in.
-            DamagePopUp.ShowMessage("-20", transform.position);
+            // The popup shows the damage passed in.
+            DamagePopUp.ShowMessage("-" + candus, transform.position);
             int ges = UnityEngine.Random.Range(20, 30);
             // Health can go below zero, so the slider is pinned to 0 afterwards. The canli guard
             // means oldu runs only once.

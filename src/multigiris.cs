@@ -113,8 +113,12 @@ public class multigiris : MonoBehaviour
             dusmannametext.text = PlayerPrefs.GetString("dusmanname");
 
             // The upper bound is excluded, so the result runs from level-2 to level+1. Level 5
-            // gives 3 to 6, and level 1 can give -1 or 0.
+            // gives 3 to 6; below 1 it is raised to 1.
             DusmanLevel = Random.Range(PlayerPrefs.GetInt("level") - 2, PlayerPrefs.GetInt("level") + 2);
+            if (DusmanLevel < 1)
+            {
+                DusmanLevel = 1;
+            }
             PlayerPrefs.SetInt("dusmanlevel", DusmanLevel);
             dusmanlevegostergesi.SetActive(true);
             dusmanleveltext.text = "" + PlayerPrefs.GetInt("dusmanlevel");

@@ -75,8 +75,9 @@ public class sanalPazar : MonoBehaviour
 	public void sanalmarketKapat()
 	{
 		ses.PlayOneShot(buton);
-		// Closing does not reactivate the player.
+		// Closing shows the player again.
 		toplamnSanalmarket.SetActive(false);
+		player.SetActive(true);
 	}
 
 	public void kristalEkleButon()

@@ -3429,11 +3429,18 @@ public class swordManager : MonoBehaviour
     /// <summary>
     /// Confirms an upgrade paid partly in crystals. It acts on the sword named by neAliyor and
     /// charges dusulecek_kristal, both as the last YUKSELT_sN and KristalileDevam calls left them.
-    /// The level cap and the kristal_olsa &gt; fark test happen only in YUKSELT_sN, so nothing here
-    /// reads the level or the balances before writing.
+    /// The level cap and the kristal_olsa &gt; fark test happen only in YUKSELT_sN; here only a
+    /// crystal balance below the charge stops the upgrade, with the not-enough panel.
     /// </summary>
     public void Kristal_ile_Satin_Al_Buton()
     {
+        if (PlayerPrefs.GetInt("kristal") < dusulecek_kristal)
+        {
+            ses.PlayOneShot(buton);
+            kristalile_SatinAl.SetActive(false);
+            yetersizkaynak.SetActive(true);
+            return;
+        }
         Debug.Log("satin alınma kristal + para ile yapıldı");
         ses.PlayOneShot(satinalmases);
         // Every coin is used, not just the price. With 1800 coins toward a 2500 upgrade, the

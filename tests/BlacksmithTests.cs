@@ -12,6 +12,8 @@ public class BlacksmithTests
         Assert.Equal(1, Play.Int("aktifsilah"));
         Assert.True(Play.Active("swordManager/hediyekilicekran"));
         Assert.True(Play.Active("swordManager/s1_aktif"));
+        // A sword bought or given at level 1 shows level 1's attack.
+        Assert.Equal("7.5", Play.Text("swordManager/s1atk_t"));
 
         Game.Click("swordManager", "YUKSELT_s0");
         Assert.Equal(0, Play.Int("para"));
@@ -21,6 +23,7 @@ public class BlacksmithTests
 
         Game.Click("swordManager", "Al_buton_s2");
         Assert.Equal(5, Play.Int("kristal"));
+        Assert.Equal("7.5", Play.Text("swordManager/s2atk_t"));
         Assert.Equal(2, Play.Int("aktifsilah"));
         Assert.True(Play.Active("swordManager/s2_aktif"));
         Game.Click("swordManager", "Buton_SilahSec_0");
@@ -41,6 +44,18 @@ public class BlacksmithTests
         Game.Click("swordManager", "Al_buton_s3");
         Assert.True(Play.Active("swordManager/yetersizkaynak"));
         Assert.Equal(0, Play.Int("s3"));
+
+        // One crystal opens the panel for 500 coins short, but the charge is 2: not enough, nothing taken.
+        Game.Click("swordManager", "parayoksaCikacaklarKapat");
+        PlayerPrefs.SetInt("para", 1000);
+        PlayerPrefs.SetInt("kristal", 1);
+        Game.Click("swordManager", "YUKSELT_s1");
+        Game.Click("swordManager", "Kristal_ile_Satin_Al_Buton");
+        Assert.True(Play.Active("swordManager/yetersizkaynak"));
+        Assert.False(Play.Active("swordManager/kristalile_SatinAl"));
+        Assert.Equal(1, Play.Int("kristal"));
+        Assert.Equal(1000, Play.Int("para"));
+        Assert.Equal(2, Play.Int("s1level"));
     }
 
     [Fact]

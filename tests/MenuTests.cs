@@ -216,9 +216,10 @@ public class MenuJobTests
         Game.Click("sanalPazar", "kristalEkleButon");
         Assert.True(Play.Active("sanalPazar/toplamnSanalmarket"));
         Assert.True(Play.Active("sanalPazar/kristal"));
-        Assert.False(Play.Active("sanalPazar/player"));
+        Assert.False(Play.Active("MenuManager/player"));
         Game.Click("sanalPazar", "sanalmarketKapat");
         Assert.False(Play.Active("sanalPazar/toplamnSanalmarket"));
+        Assert.True(Play.Active("MenuManager/player"));
     }
 
     [Fact]
