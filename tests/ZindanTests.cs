@@ -113,6 +113,7 @@ public class ZindanTests
         Game.Click("Player", "OzelEffect_Kapat");
         Assert.NotEqual(Game.Get<UnityEngine.UI.Image>("Player/efe1").color, Game.Get<UnityEngine.UI.Image>("Player/efe3").color);
 
+        // One frame first, so a spider spawned this frame has started.
         Game.Frame();
         Play.PushLeavesTheOthersWalking(spider.gameObject, "sagaKay", 1f);
 
