@@ -149,10 +149,10 @@ namespace Host
             gecici.player = menu.player;
             var arena = Obj("pvparena", typeof(pvparena)).GetComponent<pvparena>();
             arena.yetersizkristal = Hidden(arena.gameObject, "yetersizkristal");
-            var daily = Obj("DailyRewards", typeof(LanleRex.DailyRewards)).GetComponent<LanleRex.DailyRewards>();
+            var daily = Obj("DailyRewards", typeof(NiobiumStudios.DailyRewards)).GetComponent<NiobiumStudios.DailyRewards>();
             foreach (var (unit, amount) in new[] { ("coins", 300), ("crystals", 2), ("coins", 800), ("crystals", 3), ("coins", 1500), ("crystals", 6), ("coins", 5000), ("crystals", 10) })
-                daily.rewards.Add(new LanleRex.Reward { unit = unit, reward = amount });
-            Obj("TimedRewards", typeof(LanleRex.TimedRewards)).GetComponent<LanleRex.TimedRewards>().rewards.Add(new LanleRex.Reward { unit = "coins", reward = 100 });
+                daily.rewards.Add(new NiobiumStudios.Reward { unit = unit, reward = amount });
+            Obj("TimedRewards", typeof(NiobiumStudios.TimedRewards)).GetComponent<NiobiumStudios.TimedRewards>().rewards.Add(new NiobiumStudios.Reward { unit = "coins", reward = 100 });
             var dailyUI = Obj("IntegrationDailyRewards", typeof(IntegrationDailyRewards)).GetComponent<IntegrationDailyRewards>();
             dailyUI.dailyCanvas = Hidden(dailyUI.gameObject, "dailyCanvas");
             Obj("IntegrationTimedRewards", typeof(IntegrationTimedRewards));

@@ -1,5 +1,5 @@
 using UnityEngine;
-using LanleRex;
+using NiobiumStudios;
 
 public class IntegrationTimedRewards : MonoBehaviour {
     void OnEnable()

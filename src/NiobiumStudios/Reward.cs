@@ -1,6 +1,6 @@
 using UnityEngine;
 
-namespace LanleRex
+namespace NiobiumStudios
 {
 	/// <summary>
 	/// Serializable so that Unity shows and stores its fields in the inspector.

@@ -1,7 +1,7 @@
 using System;
 using UnityEngine;
 
-namespace LanleRex
+namespace NiobiumStudios
 {
     /// <summary>
     /// Serializable lets Unity's serializers fill these public fields by name.

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using System.Globalization;
 using UnityEngine;
 
-namespace LanleRex
+namespace NiobiumStudios
 {
 	/// <summary>
 	/// A prize that can be claimed again once waitMinutes have passed since the last claim. The

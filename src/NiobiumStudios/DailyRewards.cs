@@ -2,7 +2,7 @@ using System;
 using System.Collections.Generic;
 using UnityEngine;
 
-namespace LanleRex
+namespace NiobiumStudios
 {
 	/// <summary>
 	/// One prize a calendar day. Each claim moves on to the next day's reward, and after the last
