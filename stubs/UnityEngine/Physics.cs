@@ -178,7 +178,7 @@ namespace UnityEngine
         static void Deliver(Collider2D self, Collider2D other, string message)
         {
             if (!self || !other || !self.gameObject.activeInHierarchy) return;
-            object arg = message == "OnCollisionEnter2D" ? new Collision2D { collider = other } : message == "OnParticleCollision" ? other.gameObject : (object)other;
+            object arg = message == "OnCollisionEnter2D" ? new Collision2D { collider = other } : message == "OnParticleCollision" ? other.gameObject : other;
             foreach (var mb in self.gameObject.components.OfType<MonoBehaviour>().ToArray())
                 if (!mb.destroyed) EngineLoop.Call(mb, message, arg);
         }
