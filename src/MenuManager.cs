@@ -1087,7 +1087,7 @@ public void Hikaye_BT()
 	public void DefansUpgrade_Button()
 	{
 		Manager.Client.SendEventHit("menu", "defansupgradebuton", "buton", 0, false);
-		float dusulecek = (int)PlayerPrefs.GetInt("defanslevel") * 400;  
+		float dusulecek = PlayerPrefs.GetInt("defanslevel") * 400;  
 		neAliyor = "defans";
 		if(PlayerPrefs.GetInt("para")>= dusulecek){
 			int kalanPara = PlayerPrefs.GetInt("para")-(int)dusulecek;
@@ -1131,7 +1131,7 @@ public void Hikaye_BT()
 			dusulecek_kristal = 1;
 			kristalile_SatinAl.SetActive(true);
 		}else{
-		int geriKalan = (int)dusulecekPara - PlayerPrefs.GetInt("para");
+		int geriKalan = dusulecekPara - PlayerPrefs.GetInt("para");
 		float bolunecek = (float)geriKalan / 1000;
 		double dusulecekKristalD = System.Math.Ceiling(bolunecek);
 		dusulecek_kristal = dusulecekKristalD;

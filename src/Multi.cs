@@ -604,28 +604,28 @@ public class Multi : MonoBehaviour
     public void Effect_1_Buton()
     {
         hareketvar = true;
-        GameObject go1 = Instantiate(effect_1, effectPOS.position, Quaternion.identity) as GameObject;
+        Instantiate(effect_1, effectPOS.position, Quaternion.identity);
         anim.SetBool("ozeleffectacik", true);
 
     }
     public void Effect_2_Buton()
     {
         hareketvar = true;
-        GameObject go1 = Instantiate(effect_2, effectPOS.position, Quaternion.identity) as GameObject;
+        Instantiate(effect_2, effectPOS.position, Quaternion.identity);
         anim.SetBool("ozeleffectacik", true);
     }
     public void Effect_3_Buton()
     {
         hareketvar = true;
         ses.PlayOneShot(geneleffectSes);
-        GameObject go1 = Instantiate(effect_3, effectPOS.position, Quaternion.identity) as GameObject;
+        Instantiate(effect_3, effectPOS.position, Quaternion.identity);
         anim.SetBool("ozeleffectacik", true);
     }
     public void Effect_4_Buton()
     {
         hareketvar = true;
         ses.PlayOneShot(geneleffectSes);
-        GameObject go1 = Instantiate(effect_4, effectPOS.position, Quaternion.identity) as GameObject;
+        Instantiate(effect_4, effectPOS.position, Quaternion.identity);
         anim.SetBool("ozeleffectacik", true);
     }
     /// <summary>
@@ -766,7 +766,7 @@ public class Multi : MonoBehaviour
     {
         if (gucslider.fillAmount < 1)
         {
-            GameObject go1 = Instantiate(GuciksirEffect, transform.position, Quaternion.identity) as GameObject;
+            GameObject go1 = Instantiate(GuciksirEffect, transform.position, Quaternion.identity);
             go1.transform.parent = transform;
             gucslider.fillAmount = gucslider.fillAmount + 0.5f;
             yesiliksir--;
