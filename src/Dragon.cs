@@ -52,7 +52,7 @@ public class Dragon : MonoBehaviour
         {
             if (dusmanListe2.Count > 0)
 			{
-                GameObject go = Instantiate(Ball, dragonPos.transform.position, Quaternion.identity);
+                Instantiate(Ball, dragonPos.transform.position, Quaternion.identity);
 					
             }
            

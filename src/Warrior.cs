@@ -74,7 +74,7 @@ public class Warrior : MonoBehaviour {
         // After Vur 8 it wraps to 1, so Effect[0] spawns.
         anim.SetInteger("Vur", vursecim);
         effectSec = vursecim-1;
-        GameObject eslikeyFx = (GameObject)Instantiate(Effect[effectSec],EffectPoint.transform.position, Effect[effectSec].transform.rotation);
+        GameObject eslikeyFx = Instantiate(Effect[effectSec],EffectPoint.transform.position, Effect[effectSec].transform.rotation);
         // The effect is mirrored to match facing, which is taken from the sign of localScale.x.
         if(transform.localScale.x>0)
         eslikeyFx.transform.localRotation = Quaternion.Euler(180f, 0, 0);

@@ -38,12 +38,12 @@ public class WarriorControl : MonoBehaviour {
             if (effectSec >= maxEffextSay - 1)
             {
                 effectSec = 0;
-                GameObject eslikeyFx = (GameObject)Instantiate(Effect[effectSec], EffectPoint.transform.position, Effect[effectSec].transform.rotation);
+                Instantiate(Effect[effectSec], EffectPoint.transform.position, Effect[effectSec].transform.rotation);
             }
             else
             {
                 effectSec++;
-                GameObject eslikeyFx = (GameObject)Instantiate(Effect[effectSec], EffectPoint.transform.position, Effect[effectSec].transform.rotation);
+                Instantiate(Effect[effectSec], EffectPoint.transform.position, Effect[effectSec].transform.rotation);
 
             }
 

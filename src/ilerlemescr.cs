@@ -18,7 +18,7 @@ public class ilerlemescr : MonoBehaviour {
 	void OnTriggerStay2D (Collider2D other) {
 
 		// The component is fetched but not used.
-		EnemyControl oku = other.gameObject.GetComponent<EnemyControl>();
+		other.gameObject.GetComponent<EnemyControl>();
 	}
 
 }

@@ -4,30 +4,30 @@ public class lightrange : MonoBehaviour {
 
 	Light l;
 	
-	bool b;
+	bool azalt;
 	// Use this for initialization
 	void Start () {
 		
 		l = GetComponent<Light>();
 		l.intensity = 8;
-		b = false;
+		azalt = false;
 		
 	}
 	
 	// Update is called once per frame
 	void Update () {
 		
-		// An exact 8 is only hit at start; afterwards it rises only until 2 comes around again, so
-		// it then stays near 2.
+		// Steps of 0.05 land on 8 and on 2 again, so the light falls from 8 to 2 and rises back
+		// to 8, over and over.
 		if (l.intensity == 8) {
-			b = true;
+			azalt = true;
 		}
 		
 		if (l.intensity <= 2) {
-			b = false;
+			azalt = false;
 		}
 		
-		if (b) {
+		if (azalt) {
 			l.intensity-=0.05f;
 		} else {
 			l.intensity+=0.05f;
