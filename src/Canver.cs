@@ -28,7 +28,7 @@ public class Canver : MonoBehaviour
     bool canli;
     Vector3 ilerlemePos;
     public static bool ilerlet;
-    float yVelocity;
+    float xVelocity;
 
     public Slider canSlider;
     int bolum;

@@ -33,7 +33,7 @@ public class EnemyControl : MonoBehaviour
     bool canli;
     Vector3 ilerlemePos;
     public bool ilerlet;
-    float yVelocity;
+    float xVelocity;
     public Slider canSlider;
     int bolum;
     public bool boss;
@@ -360,7 +360,7 @@ public class EnemyControl : MonoBehaviour
             if (ilerlet)
             {
                 float xx = transform.position.x;
-                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
+                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref xVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
                 // One 0.5 second timer ends the slide.
                 if (!IsInvoking("ilerletdurdur"))

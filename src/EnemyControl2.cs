@@ -24,7 +24,7 @@ public class EnemyControl2 : MonoBehaviour
     bool canli;
     Vector3 ilerlemePos;
     public bool ilerlet;
-    float yVelocity;
+    float xVelocity;
     Vector2 Rot = Vector2.zero;
     // Start is called before the first frame update
     void Start()
@@ -154,7 +154,7 @@ public class EnemyControl2 : MonoBehaviour
             if (ilerlet)
             {
                 float xx = transform.position.x;
-                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
+                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref xVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
                 if (!IsInvoking("ilerletdurdur"))
                 {

@@ -27,7 +27,7 @@ public class EnemyControlZindan : MonoBehaviour
     bool canli;
     Vector3 ilerlemePos;
     public bool ilerlet;
-    float yVelocity;
+    float xVelocity;
     public Slider canSlider;
     int bolum;
     // Start is called before the first frame update
@@ -231,7 +231,7 @@ public class EnemyControlZindan : MonoBehaviour
             if (ilerlet)
             {
                 float xx = transform.position.x;
-                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
+                xx = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref xVelocity, 0.2f);
                 transform.position = new Vector3(xx, transform.position.y, transform.position.z);
                 if (!IsInvoking("ilerletdurdur"))
                 {

@@ -29,7 +29,7 @@ public class Multi : MonoBehaviour
     bool canli;
     Vector3 ilerlemePos;
     public static bool ilerlet;
-    float yVelocity;
+    float xVelocity;
     public Slider canSlider;
     int bolum;
 

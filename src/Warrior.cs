@@ -8,7 +8,7 @@ public class Warrior : MonoBehaviour {
 	public bool facingRight = true;	// For determining which way the warriors is currently facing.
 	[HideInInspector]
 	public bool jump = false;				// Condition for whether the Warriors should jump.
-    private float yVelocity;
+    private float xVelocity;
 	
 	public float moveForce = 365f;			// Amount of force added to move the warriors left and right.
 	public float maxSpeed = 5f;				// The fastest the  warriors can travel in the x axis.
@@ -102,7 +102,7 @@ public class Warrior : MonoBehaviour {
         if(ilerlemevar)
         {
             float newX;
-            newX = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref yVelocity, 0.2f);
+            newX = Mathf.SmoothDamp(transform.position.x, ilerlemePos.x, ref xVelocity, 0.2f);
             transform.position = new Vector3(newX, transform.position.y, transform.position.z);
             if (!IsInvoking("ilerlemedurdur"))
             {
