@@ -16,8 +16,8 @@ public class ZindanBGses : MonoBehaviour {
 		ses = GetComponent<AudioSource> ();
 
 		// Integer Random.Range excludes the upper bound, so the index is always valid.
-		int ssss = Random.Range (0, SESler.Length);
-		ses.clip = SESler [ssss];
+		int sesSecim = Random.Range (0, SESler.Length);
+		ses.clip = SESler [sesSecim];
 		ses.Play ();
 	}
 
