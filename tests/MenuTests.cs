@@ -40,7 +40,7 @@ public class MenuTests
     }
 }
 
-public class MenuJobTests
+public class MenuButtonTests
 {
     static void Menu(params (string, object)[] prefs)
     {
