@@ -306,10 +306,10 @@ public class Multi : MonoBehaviour
             }
 
             ///bakiş
-            Vector3 kks = player.transform.position;
+            Vector3 dir = player.transform.position;
             // Rotating 180 degrees about Y mirrors the sprite to face right. FixedUpdate reads
             // this rotation to choose the movement direction.
-            if (kks.x > transform.position.x)
+            if (dir.x > transform.position.x)
             {
                 transform.localRotation = Quaternion.Euler(0, 180, 0);
             }
@@ -378,15 +378,15 @@ public class Multi : MonoBehaviour
             // Blood spawns only when the kan setting is 0.
             if (PlayerPrefs.GetInt("kan") == 0)
             {
-                int ge = UnityEngine.Random.Range(0, kanEffect.Length);
+                int herhaleBul = UnityEngine.Random.Range(0, kanEffect.Length);
                 kanyeri = new Vector3(transform.position.x, transform.position.y + 2, transform.position.z);
-                Instantiate(kanEffect[ge], kanyeri, Quaternion.identity);
+                Instantiate(kanEffect[herhaleBul], kanyeri, Quaternion.identity);
             }
             Invoke("colorBlack", 0.2f);
             canSlider.value = can;
             // The popup shows the damage passed in.
             DamagePopUp.ShowMessage("-" + candus, transform.position);
-            int ges = UnityEngine.Random.Range(20, 30);
+            int hasarAraligi = UnityEngine.Random.Range(20, 30);
             // Health can go below zero, so the slider is pinned to 0 afterwards. The canli guard
             // means oldu runs only once.
             if (can <= 0)
